@@ -8,7 +8,7 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.IO;
 using MobileCenters.BOL;
-using Bahsas;
+using Torravia;
 
 
 using Microsoft.Win32;
@@ -342,7 +342,7 @@ namespace MobileCenters
             }
             else
             {
-                Dates d = new Bahsas.Dates();
+                Dates d = new Torravia.Dates();
                 receiveDate = d.HDateNow(timeFormat);
             }
             string imei = receiptObj.Imei;
@@ -510,7 +510,7 @@ namespace MobileCenters
             }
             else
             {
-                Dates d = new Bahsas.Dates();
+                Dates d = new Torravia.Dates();
                 receiveDate = d.HDateNow(timeFormat);
             }
             string imei = receiptObj.Imei;

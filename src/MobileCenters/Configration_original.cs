@@ -148,7 +148,7 @@ namespace MobileCenters
             }
             else
             {
-                Bahsas.Dates objDates = new Bahsas.Dates();
+                Torravia.Dates objDates = new Torravia.Dates();
                 date = objDates.HDateNow(ourformat);
 
             }
@@ -812,7 +812,7 @@ namespace MobileCenters
             }
             else
             {
-                Bahsas.Dates objDates = new Bahsas.Dates();
+                Torravia.Dates objDates = new Torravia.Dates();
                 date = objDates.HDateNow(ourformat);
 
             }

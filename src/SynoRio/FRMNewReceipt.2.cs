@@ -302,7 +302,7 @@ namespace SynoRio
         /// </summary>
         private void ShowCustomersList()
         {
-            new FrmCustomers(false, false).ShowDialog();
+            new FrmCustomers_EN(false, false).ShowDialog();
             // The customer dialog returns its choice through Utils.SubscriberID. Clearing it
             // afterwards stops a later call from refilling the fields with the same customer when
             // nothing was picked.

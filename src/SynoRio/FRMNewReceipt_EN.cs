@@ -106,7 +106,7 @@ namespace SynoRio
         private Label label22;
         private TextBox TB_Expected_Time;
         private UserControls.TextBoxDatePicker TB_Expected_DelivaryDate;
-        private Bahsas.Dates HiijriDateWrapper = new Bahsas.Dates();
+        private Torravia.Dates HiijriDateWrapper = new Torravia.Dates();
         string dateFormat = "dd/MM/yyyy";
         private Label label23;
         private RadioButton RBSoftware;
@@ -214,7 +214,7 @@ namespace SynoRio
         /// </summary>
         void clearUI(bool clearImeiText) // resetUI
         {
-            HiijriDateWrapper = new Bahsas.Dates();
+            HiijriDateWrapper = new Torravia.Dates();
             LBL_TIME.Text = DateWrapper.GetCurrentTime();
             LBL_DATE.Text = DateWrapper.GetCurrentDate();
             LBL_Hijri.Text = HiijriDateWrapper.HDateNow(dateFormat);
@@ -592,7 +592,7 @@ namespace SynoRio
 
                 if (Utils.IsEnableSendForNewRecipt)
                 {
-                    FRMMain_EN.SendSMSAsync(cus.CustomerMobileNumber, Utils.NewReceipSMSText, cus.CustomerName);
+                    FRMMain.SendSMSAsync(cus.CustomerMobileNumber, Utils.NewReceipSMSText, cus.CustomerName);
                 }
 
 
@@ -915,7 +915,7 @@ namespace SynoRio
             {
                 // Opens the search form for the invoice number in the first column; header clicks
                 // (row -1) are ignored.
-                new FrmSearch_EN(DGV_Device_History.Rows[e.RowIndex].Cells[0].Value.ToString()).ShowDialog();
+                new FrmSearch(DGV_Device_History.Rows[e.RowIndex].Cells[0].Value.ToString()).ShowDialog();
             }
         }
 

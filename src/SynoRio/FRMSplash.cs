@@ -117,7 +117,7 @@ namespace SynoRio
 			// Generate a pseudo random number to handle web caching 
 			System.Random PseudoRand = new System.Random();
 			int RandNo = PseudoRand.Next(1, 10000);
-			String StrURL = "http://updates.example/downloads/UpdateSrvc/last_version.txt?id=" + RandNo;
+			String StrURL = (System.Configuration.ConfigurationManager.AppSettings["UpdateVersionUrl"] ?? "http://updates.example/downloads/UpdateSrvc/last_version.txt") + "?id=" + RandNo;
 			WebClient webClient = new WebClient();
 			webClient.Encoding = System.Text.Encoding.UTF8; 			
             try

@@ -171,8 +171,8 @@ namespace SynoRio
             {
                 if (!e.RowIndex.Equals(-1))
                 {
-                    FRMS_AR.FrmSubscribersVisits frmSubscriberEntry =
-                        new FRMS_AR.FrmSubscribersVisits(DGV_Subscribers["SubID", e.RowIndex].Value.ToString());
+                    FRMS_AR.FrmSubscribersVisits_EN frmSubscriberEntry =
+                        new FRMS_AR.FrmSubscribersVisits_EN(DGV_Subscribers["SubID", e.RowIndex].Value.ToString());
                     frmSubscriberEntry.ShowDialog();
                     // Refreshing with showBefore resets the picker to the default window, so any
                     // date the user picked is replaced.

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using BurtonSoftware.ThemeKit;
-using BurtonSoftware.ThemeKit.Grids;
 using MobileCenters;
 using MobileCenters.BOL;
 namespace SynoRio

@@ -6,7 +6,6 @@ using System.IO;
 using System.Data.SqlClient;
 using Microsoft.Office.Interop.Excel;
 using MobileCenters.BOL;
-using PureComponents.ScheduleSet;
 using System.Data.OleDb;
 using System.Xml;
 using System.Net;
@@ -185,7 +184,7 @@ namespace SynoRio
             {
                 if (e.ColumnIndex == 0)
                 {
-                    FRMS_AR.FRMSMSEntry_EN SMStxt = new FRMS_AR.FRMSMSEntry_EN("OK");
+                    FRMS_AR.FRMSMSEntry SMStxt = new FRMS_AR.FRMSMSEntry("OK");
                     string smstxttmp = SMStxt.ShowModalDialog(DGV_REPAIR_STATUS.Rows[e.RowIndex].Cells[5].Value.ToString());
                     if (smstxttmp != null)
                     {
@@ -273,7 +272,7 @@ namespace SynoRio
                     {
                         LBL_BALANCE.Visible = true;
                         LBL_BALANCE.Text = "Balance :" + resultval.Trim();
-                        FRMMain_EN.BalanceChanged = resultval.Trim();
+                        FRMMain.BalanceChanged = resultval.Trim();
                     }
                     return true;
                 }
@@ -308,7 +307,7 @@ namespace SynoRio
                     {
                         LBL_BALANCE.Visible = true;
                         LBL_BALANCE.Text = "Balance :" + sResult.Trim();
-                        FRMMain_EN.BalanceChanged = sResult.Trim();
+                        FRMMain.BalanceChanged = sResult.Trim();
 
                     }
 

@@ -587,7 +587,7 @@ namespace SynoRio
 
         private void themeButton1_Click_1(object sender, EventArgs e)
         {
-            FrmCustomers frm = new FrmCustomers(true);
+            FrmCustomers_EN frm = new FrmCustomers_EN(true);
             frm.ShowDialog();
             // The customer dialog leaves the chosen receipt ID in Utils.Current_Recipt_Id; an
             // empty value means nothing was picked.

@@ -387,7 +387,7 @@ namespace SynoRio
         private void themeButton2_Click(object sender, EventArgs e)
         {
 
-            FrmCustomers frm = new FrmCustomers(true);
+            FrmCustomers_EN frm = new FrmCustomers_EN(true);
             frm.ShowDialog();
             // The customers dialog puts the chosen receipt ID in this shared field. It is reset to
             // "" afterwards so the next time the dialog is closed, this receipt is not loaded

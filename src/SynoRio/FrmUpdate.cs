@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using BurtonSoftware.ThemeKit;
 using System.Collections.Generic;
 using System.Drawing.Printing;
-using MobileCenters.DataBase;
 using MobileCenters.BOL;
 using PureComponents.EntrySet;
 using System.Globalization;

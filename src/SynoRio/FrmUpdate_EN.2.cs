@@ -321,7 +321,7 @@ namespace SynoRio
 					{
 						text = ((Case)this.DDL_Device_Status.SelectedItem).CaseSMS;
 					}
-					FRMSMSEntry_EN frmsmsentry_EN = new FRMSMSEntry_EN("إرسال");
+					FRMSMSEntry frmsmsentry_EN = new FRMSMSEntry("إرسال");
 					string text2;
 					if ((text2 = frmsmsentry_EN.ShowModalDialog(text)) != null)
 					{
@@ -346,7 +346,7 @@ namespace SynoRio
 							{
 								if (this.saveReceipt())
 								{
-									FRMMain_EN.SendSMSAsync(customerMobileNumber, text2, customerName);
+									FRMMain.SendSMSAsync(customerMobileNumber, text2, customerName);
 								}
 								this.VLD_Repair_informaton.Enabled = false;
 								this.VLD_Repair_informaton.ClearErrors();
@@ -357,7 +357,7 @@ namespace SynoRio
 							{
 								if (this.saveReceipt())
 								{
-									FRMMain_EN.SendSMSAsync(customerMobileNumber, text2, customerName);
+									FRMMain.SendSMSAsync(customerMobileNumber, text2, customerName);
 								}
 								this.VLD_Repair_informaton.Enabled = false;
 								this.VLD_Repair_informaton.ClearErrors();

@@ -620,7 +620,7 @@ namespace SynoRio
                 {
                     if (!string.IsNullOrEmpty(((MobileCenters.BOL.Case)(DDL_Device_Status.SelectedItem)).CaseSMS))
                     {
-                        FRMMain_EN.SendSMSAsync(cu.CustomerMobileNumber, ((MobileCenters.BOL.Case)(DDL_Device_Status.SelectedItem)).CaseSMS,cu.CustomerName);
+                        FRMMain.SendSMSAsync(cu.CustomerMobileNumber, ((MobileCenters.BOL.Case)(DDL_Device_Status.SelectedItem)).CaseSMS,cu.CustomerName);
                     }
                 }
                 // The second increment takes the bar to 100 (50 + 50), assuming it starts from

@@ -7,7 +7,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using static SynoRio.FRMS_AR.DLG_Confirm_EN;
+using static SynoRio.DLG_Confirm_EN;
 
 namespace SynoRio.FRMS_AR
 {

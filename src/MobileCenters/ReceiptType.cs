@@ -1,0 +1,16 @@
+namespace MobileCenters
+{
+    /// <summary>
+    /// Codes of Utils.receiptType (the Settings PCPT value) that the search screen names. The
+    /// receipt screens test the same numbers: 5 prints PrintA7Invoce, 6 PrintWithoutHeader, 7 the
+    /// two A4 pages without header (the delivery slip is PrintDelevaryWithoutHeader), 8
+    /// PrintForm1OnInvoice in portrait.
+    /// </summary>
+    static class ReceiptType
+    {
+        public const int A7_A6_INSTERED_TYPE = 5;
+        public const int A4_INSTERED_D_TYPE = 6;
+        public const int A4_INSTERED_DEL_TYPE = 7;
+        public const int A4_INSTERED_PORTRAIT_TYPE = 8;
+    }
+}

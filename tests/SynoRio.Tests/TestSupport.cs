@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Mono.Data.Sqlite;
+using MobileCenters;
+using Xunit;
+
+// The program keeps its state in statics (connection, settings, current user): tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SynoRio.Tests
+{
+    /// <summary>A fresh database made from AppDB.sql in a temporary working folder, opened as the program opens it.</summary>
+    static class TestDb
+    {
+        static readonly string Schema = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppDB.sql");
+
+        public static string Fresh()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "synorio-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            Environment.CurrentDirectory = dir;
+            Run("AppDB.mdb", File.ReadAllText(Schema));
+            ResetConnection();
+            Configration.LoadConnStr();
+            return dir;
+        }
+
+        public static void ResetConnection()
+        {
+            typeof(Configration).GetField("con", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        }
+
+        public static void Run(string file, string sql)
+        {
+            using (var c = new SqliteConnection("Data Source=" + file))
+            {
+                c.Open();
+                using (var cmd = new SqliteCommand(sql, c)) cmd.ExecuteNonQuery();
+            }
+        }
+
+        public static object Scalar(string sql)
+        {
+            using (var c = new SqliteConnection("Data Source=AppDB.mdb"))
+            {
+                c.Open();
+                using (var cmd = new SqliteCommand(sql, c)) return cmd.ExecuteScalar();
+            }
+        }
+    }
+
+    /// <summary>Answers the modal boxes the code opens while an action runs, and records what they said.</summary>
+    static class Dialogs
+    {
+        static readonly Type MessageBoxForm = typeof(Form).Assembly.GetType("System.Windows.Forms.MessageBox+MessageBoxForm");
+
+        public static List<string> Answer(DialogResult answer, Action action)
+        {
+            var shown = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (!f.Modal) continue;
+                    shown.Add(f.GetType() == MessageBoxForm
+                        ? (string)MessageBoxForm.GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)
+                        : f.GetType().Name);
+                    f.DialogResult = answer;
+                    f.Close();
+                    break;
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return shown;
+        }
+    }
+}
