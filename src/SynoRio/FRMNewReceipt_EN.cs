@@ -237,7 +237,7 @@ namespace SynoRio
 
 
             PNL_Aditional_Info.Visible = false;
-            foreach (int i in CKLB_Device_Accessories.CheckedIndices)
+            foreach (int i in CKLB_Device_Accessories.CheckedIndices.Cast<int>().ToList())
             {
                 CKLB_Device_Accessories.SetItemChecked(i, false);
             }

@@ -134,7 +134,7 @@ namespace SynoRio
             LB_Current_Device_Complaints.Items.Clear();
             clearBoxes(this, clearInid);
 
-            foreach (var itemChecked in CKLB_Device_Accessories.CheckedIndices)
+            foreach (var itemChecked in CKLB_Device_Accessories.CheckedIndices.Cast<int>().ToList())
                 CKLB_Device_Accessories.SetItemChecked((int)itemChecked, false);
 
             PIC_Customer.Image = SynoRio.Properties.Resources.pho;

@@ -261,8 +261,7 @@ namespace SynoRio
       clearBoxes(panel1, clearInid);
       clearBoxes(GR_BX_Complaints, clearInid);
 
-      // Unchecking while walking CheckedIndices changes that collection as it is being read.
-      foreach (int i in CKLB_Device_Accessories.CheckedIndices)
+      foreach (int i in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<int>(CKLB_Device_Accessories.CheckedIndices)))
       {
         CKLB_Device_Accessories.SetItemChecked(i, false);
       }

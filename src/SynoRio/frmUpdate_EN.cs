@@ -248,7 +248,7 @@ namespace SynoRio
             clearBoxes(GR_BX_Complaints, clearInid);
             // Only the checked indices are visited, so unchecking costs one call per checked
             // accessory rather than one per item.
-            foreach (var item in CKLB_Device_Accessories.CheckedIndices)
+            foreach (var item in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<int>(CKLB_Device_Accessories.CheckedIndices)))
             {
                 CKLB_Device_Accessories.SetItemChecked((int)item, false);
 

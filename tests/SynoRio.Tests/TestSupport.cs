@@ -17,7 +17,8 @@ namespace SynoRio.Tests
     {
         static readonly string Schema = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppDB.sql");
 
-        public static string Fresh()
+        /// <summary>As the splash leaves it: connection string loaded and the database upgraded.</summary>
+        public static string Fresh(bool upgrade = true)
         {
             string dir = Path.Combine(Path.GetTempPath(), "synorio-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
@@ -25,6 +26,7 @@ namespace SynoRio.Tests
             Run("AppDB.mdb", File.ReadAllText(Schema));
             ResetConnection();
             Configration.LoadConnStr();
+            if (upgrade) Configration.UpgradeDatabaseFields();
             return dir;
         }
 

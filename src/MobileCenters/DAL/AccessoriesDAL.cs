@@ -83,13 +83,13 @@ namespace MobileCenters.DAL
             DataTable dt = ds.Tables[0];
 
             DataColumn dcc = new DataColumn("edit");
-            dcc.DataType = System.Type.GetType("System.Byte[]");
+            dcc.DataType = typeof(System.Drawing.Bitmap);
 
             dt.Columns.Add(dcc);
             dcc.SetOrdinal(0);
 
             DataColumn dcd = new DataColumn("delete");
-            dcd.DataType = System.Type.GetType("System.Byte[]");
+            dcd.DataType = typeof(System.Drawing.Bitmap);
 
             dt.Columns.Add(dcd);
             dcd.SetOrdinal(1);

@@ -108,7 +108,7 @@ namespace MobileCenters.DAL
             DataTable dt = ds.Tables[0];
 
             DataColumn dcc = new DataColumn("edit");
-            dcc.DataType = System.Type.GetType("System.Byte[]");
+            dcc.DataType = typeof(System.Drawing.Bitmap);
 
             dt.Columns.Add(dcc);
             // Inserting at 0 and then at 1 keeps "edit" first. Swapping these two steps would put
@@ -116,7 +116,7 @@ namespace MobileCenters.DAL
             dcc.SetOrdinal(0);
 
             DataColumn dcd = new DataColumn("delete");
-            dcd.DataType = System.Type.GetType("System.Byte[]");
+            dcd.DataType = typeof(System.Drawing.Bitmap);
 
             dt.Columns.Add(dcd);
             dcd.SetOrdinal(1);

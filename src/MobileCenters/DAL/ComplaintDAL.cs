@@ -134,7 +134,7 @@ namespace MobileCenters.DAL
             DataTable dt = ds.Tables[0];
 
             DataColumn dcc = new DataColumn("edit");
-            dcc.DataType = System.Type.GetType("System.Byte[]");             
+            dcc.DataType = typeof(System.Drawing.Bitmap);             
 
             dt.Columns.Add(dcc);
             // "edit" goes to 0 before "delete" takes 1, so edit stays first.

@@ -72,7 +72,7 @@ namespace MobileCenters.DAL
             adapter.Fill(dataset);
             DataTable currentTable = dataset.Tables[0];
             DataColumn add = new DataColumn("add");
-            add.DataType = System.Type.GetType("System.Byte[]");
+            add.DataType = typeof(System.Drawing.Bitmap);
             currentTable.Columns.Add(add);
             add.SetOrdinal(0);
             
@@ -141,7 +141,7 @@ namespace MobileCenters.DAL
             adapter.Fill(dataset);
             DataTable currentTable = dataset.Tables[0];
             DataColumn edit = new DataColumn("edit");
-            edit.DataType = System.Type.GetType("System.Byte[]");
+            edit.DataType = typeof(System.Drawing.Bitmap);
             currentTable.Columns.Add(edit);
             edit.SetOrdinal(0);
 

@@ -86,12 +86,12 @@ namespace MobileCenters.DAL
 
             DataTable dt= ds.Tables[0];
             DataColumn col = new DataColumn("edit");
-            col.DataType = System.Type.GetType("System.Byte[]");
+            col.DataType = typeof(System.Drawing.Bitmap);
             dt.Columns.Add(col);
             col.SetOrdinal(0);
 
             DataColumn col2 = new DataColumn("delete");
-            col2.DataType = System.Type.GetType("System.Byte[]");
+            col2.DataType = typeof(System.Drawing.Bitmap);
             dt.Columns.Add(col2);
             col2.SetOrdinal(1);
 

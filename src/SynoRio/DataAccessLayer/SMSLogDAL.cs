@@ -59,7 +59,7 @@ namespace SynoRio.DataAccessLayer
             adapter.Fill(dataset);
             DataTable currentTable = dataset.Tables[0];
             DataColumn edit = new DataColumn("resend");
-            edit.DataType = System.Type.GetType("System.Byte[]");
+            edit.DataType = typeof(System.Drawing.Bitmap);
             currentTable.Columns.Add(edit);
             return currentTable;
         }
