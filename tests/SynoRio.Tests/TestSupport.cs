@@ -82,4 +82,45 @@ namespace SynoRio.Tests
             return shown;
         }
     }
+
+    /// <summary>Drives a screen as a user would: show it, find its controls by name, type, click.</summary>
+    static class UI
+    {
+        public static T Show<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        public static T Find<T>(Form form, string name) where T : Control
+        {
+            var found = form.Controls.Find(name, true);
+            if (found.Length > 0) return (T)found[0];
+            // Controls that are not placed on the form (or not yet) are reached through their field.
+            var field = form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+            return (T)field.GetValue(form);
+        }
+
+        public static void Type(Form form, string name, string text)
+        {
+            Find<Control>(form, name).Text = text;
+            Application.DoEvents();
+        }
+
+        public static void Click(Form form, string name)
+        {
+            Raise(Find<Control>(form, name), "OnClick");
+        }
+
+        /// <summary>Raises a control's event through its protected On... method (OnLeave, OnClick, ...).</summary>
+        public static void Raise(Control control, string onMethod, EventArgs args = null)
+        {
+            var m = control.GetType().GetMethod(onMethod, BindingFlags.NonPublic | BindingFlags.Instance, null,
+                new[] { args == null ? typeof(EventArgs) : args.GetType() }, null)
+                ?? control.GetType().GetMethod(onMethod, BindingFlags.NonPublic | BindingFlags.Instance);
+            m.Invoke(control, new object[] { args ?? EventArgs.Empty });
+            Application.DoEvents();
+        }
+    }
 }
