@@ -15,10 +15,9 @@
 #
 # Start it in the program's working folder (or give --outbox the program's outbox path):
 #   python3 stubs/sms_http_standin.py 8025 [--outbox sms_outbox.txt] [--user U --password P] [--balance 100]
-# and set the appSettings MalathSMSUrl to http://127.0.0.1:8025/httpSmsProvider.aspx and
-# GateWaySMSUrl to http://127.0.0.1:8025/api/sendsms.php in SynoRio.exe.config.
-# The SMS settings screen asks Malath's balance at a fixed address; to route that here too, start
-# the program with http_proxy=http://127.0.0.1:8025 (Mono's web requests honour it).
+# and set the appSettings MalathSMSUrl to http://127.0.0.1:8025/httpSmsProvider.aspx,
+# MalathBalanceUrl to http://127.0.0.1:8025/api/getBalance.aspx and GateWaySMSUrl to
+# http://127.0.0.1:8025/api/sendsms.php in SynoRio.exe.config.
 import argparse
 import threading
 from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer

@@ -152,6 +152,9 @@ namespace SynoRio
         private void fillCasesDGV()
         {
             this.DGV_REPAIR_STATUS.AllowUserToResizeRows = false;
+            // Mono rebuilds a bound grid's columns when the grid's window is created, which would
+            // drop the column settings below; the window is created first.
+            IntPtr gridWindow = this.DGV_REPAIR_STATUS.Handle;
             this.DGV_REPAIR_STATUS.DataSource = Case.getDetailsList();
             this.DGV_REPAIR_STATUS.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             this.DGV_REPAIR_STATUS.RowHeadersVisible = false;
@@ -231,6 +234,7 @@ namespace SynoRio
         private void fillAccessorisDGV()
         {
             DGV_Accessries.AllowUserToResizeRows = false;
+            IntPtr gridWindow = DGV_Accessries.Handle;
             DGV_Accessries.DataSource = Accessory.getDetailsList();
             DGV_Accessries.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.DisableResizing;
             DGV_Accessries.RowHeadersVisible = false;
@@ -331,6 +335,16 @@ namespace SynoRio
                 e.Handled = true;
             }
         }
+        private void DGV_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            // Mono's grid throws on an empty (DBNull) image cell instead of showing NullValue.
+            if (e.Value == DBNull.Value)
+            {
+                e.Value = e.CellStyle.NullValue;
+                e.FormattingApplied = true;
+            }
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (this.components != null))
@@ -588,6 +602,7 @@ namespace SynoRio
             this.DGV_Accessries.TabIndex = 0x4d;
             this.DGV_Accessries.CellClick += new DataGridViewCellEventHandler(this.DGV_Accessries_CellContentClick);
             this.DGV_Accessries.CellPainting += new DataGridViewCellPaintingEventHandler(this.DGV_Accessries_CellPainting);
+            this.DGV_Accessries.CellFormatting += new DataGridViewCellFormattingEventHandler(this.DGV_CellFormatting);
             this.label1.AutoSize = true;
             this.label1.BackColor = Color.Transparent;
             this.VLD_CASES.SetEvaluator(this.label1, evaluator12);
@@ -662,6 +677,7 @@ namespace SynoRio
             this.DGV_REPAIR_STATUS.TabIndex = 0x4e;
             this.DGV_REPAIR_STATUS.CellClick += new DataGridViewCellEventHandler(this.DGV_REPAIR_STATUS_CellClick);
             this.DGV_REPAIR_STATUS.CellPainting += new DataGridViewCellPaintingEventHandler(this.DGV_REPAIR_STATUS_CellPainting);
+            this.DGV_REPAIR_STATUS.CellFormatting += new DataGridViewCellFormattingEventHandler(this.DGV_CellFormatting);
             this.VLD_CASES.Enabled = false;
             provider.ErrorIconPadding = 7;
             mode.Style.ErrorProvider = provider;

@@ -33,6 +33,8 @@ namespace SynoRio
         private StatusStrip statusStrip1;
         private ToolStripStatusLabel LBL_User;
         private ToolStripStatusLabel LBL_Balance;
+        private PrintDocument printDocument1;
+        private Action<Graphics> printReport;
 
         public FRMMain()
         {
@@ -61,6 +63,9 @@ namespace SynoRio
 
             this.Controls.Add(PNL_Items);
             this.Controls.Add(statusStrip1);
+
+            printDocument1 = new PrintDocument();
+            printDocument1.PrintPage += new PrintPageEventHandler(this.printDocument1_PrintPage);
 
             AddItem(0, "إنشاء وصل جديد", "New receipt", () => Open(ar ? (Form)new FRMNewReceipt() : new FRMNewReceipt_EN()));
             AddItem(1, "بحث عن وصل", "Search receipt", () => Open(new FrmSearch()));
@@ -133,7 +138,7 @@ namespace SynoRio
             report.MonthlyNumberOfDelivered = int.Parse(Receipt.getNumberOfDeliveredDevices(monthStart, today));
             report.MonthlyNumberOfPending = int.Parse(Receipt.getNumberOfPendingdDevices(monthStart, today));
 
-            Print((sender, e) => Configration.PrintMonthlyReport(e.Graphics, report));
+            Print(g => Configration.PrintMonthlyReport(g, report));
         }
 
         /// <summary>
@@ -154,28 +159,29 @@ namespace SynoRio
                 + float.Parse(Receipt.getTotalBeforeUpgrade(monthStart, today));
             report.TotalProfet = report.TotalReceivedMoney - report.TotalPartsCost;
 
-            Print((sender, e) => Configration.PrintMonthlyProfetReport(e.Graphics, report));
+            Print(g => Configration.PrintMonthlyProfetReport(g, report));
         }
 
-        private void Print(PrintPageEventHandler printPage)
+        /// <summary>
+        /// Prints on the default printer, as the receipt screens do.
+        /// </summary>
+        private void Print(Action<Graphics> report)
         {
-            PrintDocument document = new PrintDocument();
-            document.PrintPage += printPage;
-            PrintDialog printDialog = new PrintDialog();
-            printDialog.Document = document;
-            if (printDialog.ShowDialog(this) != DialogResult.OK)
-            {
-                return;
-            }
+            printReport = report;
             try
             {
-                document.Print();
+                printDocument1.Print();
             }
             catch
             {
                 MessageBox.Show(ar ? "يجب توصيل طابعة او قم بتعريف الطابعه الموصوله أو إختيار الطابعة الافتراضية "
                     : "Please connect printer ");
             }
+        }
+
+        private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            printReport(e.Graphics);
         }
 
         /// <summary>

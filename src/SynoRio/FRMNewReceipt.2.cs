@@ -337,10 +337,11 @@ namespace SynoRio
             FrmPartsSelector partsSelector = new FrmPartsSelector("");
             partsSelector.ShowDialog();
             CKLB_Device_Used_Parts.Items.Clear();
-            // The selector dialog edits Utils.usedParts directly, so the list and the parts cost
-            // are rebuilt from it after the dialog closes.
+            // The selector dialog edits Utils.usedParts directly, so the list, the parts cost
+            // and the overall price are rebuilt from it after the dialog closes.
             Utils.usedParts.ForEach(p => CKLB_Device_Used_Parts.Items.Add(p));
             TB_Parts_Cost_Price.Text = calculatePartsCost().ToString();
+            TB_RepairCost_TextChanged(null, null);
 
         }
 
@@ -437,7 +438,7 @@ namespace SynoRio
                     string ImgFileName = openFileDialog1.FileName.ToString();
                     // The image is stored under the working directory as Images\<customer id>.bin,
                     // and an existing file for that customer is overwritten.
-                    CopyImageToLocal(ImgFileName, Directory.GetCurrentDirectory().ToString() + "\\Images\\" + CustID + ".bin");
+                    CopyImageToLocal(ImgFileName, Path.Combine(Directory.GetCurrentDirectory().ToString(), "Images", CustID + ".bin"));
                 }
             }
             catch (Exception e)

@@ -165,8 +165,8 @@ namespace SynoRio
 
             DGV_Device_History.Rows.Clear();
             this.PNL_Aditional_Info.Visible = false;
-            // Each index is unchecked while CheckedIndices is being enumerated.
-            for (IEnumerator il = CKLB_Device_Accessories.CheckedIndices.GetEnumerator(); il.MoveNext(); )
+            // Each index is unchecked while a copy of CheckedIndices is enumerated.
+            for (IEnumerator il = new ArrayList(CKLB_Device_Accessories.CheckedIndices).GetEnumerator(); il.MoveNext(); )
             {
                 int i = (int)il.Current;
                 CKLB_Device_Accessories.SetItemChecked(i, false);
@@ -351,11 +351,9 @@ namespace SynoRio
                     // this save is never counted.
                     if (newCustomer.IsSubscriber == 1 && MobileCenters.Configration.hasSmartFixPackage)
                     {
-                        // Counting down happens only while the expiry date is strictly later than
-                        // today. Expiry equal to today falls through both branches, so nothing is
-                        // taken off and no dialog appears except the last-day warning below, which
-                        // sits inside this branch and so never runs for that case.
-                        if (MobileCenters.DateWrapper.GreatorThan( newCustomer.ExpiryDate, MobileCenters.DateWrapper.GetCurrentDate()) )
+                        // Counting down happens until the expiry date, that day included; on that
+                        // day the last-day warning below shows as well.
+                        if (!MobileCenters.DateWrapper.LessThan( newCustomer.ExpiryDate, MobileCenters.DateWrapper.GetCurrentDate()) )
                         {
                             // The count never goes below zero: at 1 it becomes 0 and the last-use
                             // warning shows, and at 0 the operator only gets a warning while the

@@ -400,7 +400,7 @@ namespace SynoRio
                     // customer and written by cus.update() below.
                     if (cus.IsSubscriber == 1 && Configration.hasSmartFixPackage)
                     {
-                        if (DateWrapper.GreatorThan(cus.ExpiryDate, DateWrapper.GetCurrentDate()))
+                        if (!DateWrapper.LessThan(cus.ExpiryDate, DateWrapper.GetCurrentDate()))
                         {
                             // At zero remaining visits the receipt is still saved. Only a warning
                             // is shown, and the counter never goes below zero.
@@ -422,7 +422,7 @@ namespace SynoRio
                             }
 
                             // On the expiry day itself the visit is still counted, because the
-                            // branch above is entered when the expiry date is later than today.
+                            // branch above is entered until the expiry date, that day included.
                             if (DateWrapper.Equals(cus.ExpiryDate, DateWrapper.GetCurrentDate())) //Warning massage ..
                             {
                                 DLG_Confirm_EN.ResultClass yesOrNo1 = new DLG_Confirm_EN.ResultClass();
@@ -1073,7 +1073,7 @@ namespace SynoRio
                 if (!string.IsNullOrEmpty(openFileDialog1.FileName) && !openFileDialog1.FileName.Equals("openFileDialog1"))
                 {
                     string ImgPath = (openFileDialog1.FileName).ToString();
-                    CopyImageToLocal(ImgPath, System.IO.Directory.GetCurrentDirectory().ToString() + "\\Images\\" + CustID + ".bin");
+                    CopyImageToLocal(ImgPath, System.IO.Path.Combine(System.IO.Directory.GetCurrentDirectory().ToString(), "Images", CustID + ".bin"));
                 }
             }
             catch

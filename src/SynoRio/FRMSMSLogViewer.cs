@@ -124,6 +124,16 @@ namespace SynoRio
             }
         }
 
+        private void DGV_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            // Mono's grid throws on an empty (DBNull) image cell instead of showing NullValue.
+            if (e.Value == DBNull.Value)
+            {
+                e.Value = e.CellStyle.NullValue;
+                e.FormattingApplied = true;
+            }
+        }
+
         private void DGV_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.ColumnIndex == 6 && e.RowIndex != -1)
@@ -255,7 +265,7 @@ namespace SynoRio
                       {
 
 
-                          if (!e.Result.Equals("تم الارسال بنجاح"))
+                          if (!e.Result.ToString().Split('#')[0].Equals("تم الارسال بنجاح"))
                           {
                               //Log Status
                               string error_code = "-1";
@@ -268,15 +278,15 @@ namespace SynoRio
                                   error_code = "خطأ رقم 404";
                               }
 
-                              SMSSendComplated(msglog.LogID);
                               msglog.update(error_code);
                               WriteSMSLog(e.Result + Environment.NewLine);
+                              SMSSendComplated(msglog.LogID);
 
                           }
                           else
                           {
-                              SMSSendComplated(msglog.LogID);
                               msglog.update("تم الإرسال");
+                              SMSSendComplated(msglog.LogID);
 
                           }
 
@@ -464,7 +474,7 @@ namespace SynoRio
                       {
 
 
-                          if (!e.Result.Equals("تم الارسال بنجاح"))
+                          if (!e.Result.ToString().Split('#')[0].Equals("تم الارسال بنجاح"))
                           {
                               //Log Status
                               string error_code = "-1";

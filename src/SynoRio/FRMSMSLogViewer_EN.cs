@@ -110,6 +110,16 @@ namespace SynoRio
             }
         }
 
+        private void DGV_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            // Mono's grid throws on an empty (DBNull) image cell instead of showing NullValue.
+            if (e.Value == DBNull.Value)
+            {
+                e.Value = e.CellStyle.NullValue;
+                e.FormattingApplied = true;
+            }
+        }
+
         private void DGV_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // Row -1 is the header row. Clicking a delivered row still allows a resend, but after
@@ -181,7 +191,9 @@ namespace SynoRio
             SendSMSHandle.DoWork += new DoWorkEventHandler(delegate (object sender, DoWorkEventArgs args)
             {
                 List<string> Args = args.Argument as List<string>;
-                string resultmsg = SMSProviders.MalathSMS.sendmessage(Args[0], Args[1], Args[2], Args[3], Args[4]);
+                string resultmsg = Utils.SMS_Providers == 3
+                    ? SMSProviders.GateWaySMS.SendSMS(SMSProviders.GateWaySMS.GetURL(Args[0], Args[1], Args[2], Args[3], Args[4]))
+                    : SMSProviders.MalathSMS.sendmessage(Args[0], Args[1], Args[2], Args[3], Args[4]);
 
                 // The log ID rides along after a '#' so the completed handler can tell which log
                 // row this send belongs to. For example, a gateway reply "R" for log 42 becomes
@@ -228,14 +240,14 @@ namespace SynoRio
                         {
                             status2 = "Error 404";
                         }
-                        SMSSendComplated(lG.LogID);
                         lG.update(status2);
                         WriteSMSLog(e.Result + Environment.NewLine);
+                        SMSSendComplated(lG.LogID);
                     }
                     else
                     {
-                        SMSSendComplated(lG.LogID);
                         lG.update("Delivered Successfully");
+                        SMSSendComplated(lG.LogID);
                     }
                 }
             });         
@@ -268,8 +280,8 @@ namespace SynoRio
            
             SynoRio.BusinessObjectsLayer.SMSLog lG = new SynoRio.BusinessObjectsLayer.SMSLog();
             lG.LogID = long.Parse(logsID);
-            // Provider 1 uses the web service's own async call. Provider 2 runs the blocking send
-            // on a BackgroundWorker so the UI thread stays free.
+            // Provider 1 uses the web service's own async call. Providers 2 and 3 run the blocking
+            // send on a BackgroundWorker so the UI thread stays free.
             if (Utils.SMS_Providers == 1) {
 
                 try
@@ -299,7 +311,7 @@ namespace SynoRio
             }
 
 
-            else if (Utils.SMS_Providers == 2)
+            else if (Utils.SMS_Providers == 2 || Utils.SMS_Providers == 3)
             {
                 List<string> Args = new List<string>();
                 Args.Add(Utils.UserNameSMS);

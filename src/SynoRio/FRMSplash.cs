@@ -260,8 +260,9 @@ namespace SynoRio
 					if (!Configration.isLoadedFromFile)
 					{
 						// A path from the default configuration is shown resolved against the
-						// executable's folder; a path loaded from file is shown as stored.
-						LBLDB_Path.Text = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + '\\' + Configration.dbPath;
+						// working folder, where the connection looks for it; a path loaded from
+						// file is shown as stored.
+						LBLDB_Path.Text = Path.Combine(str, Configration.dbPath);
 					}
 					else
 					{

@@ -30,6 +30,9 @@ namespace SynoRio
         private void fillDGV()
         {
             DGV_Users.AllowUserToResizeRows = false;
+            // Mono rebuilds a bound grid's columns when the grid's window is created, which would
+            // drop the column settings below; the window is created first.
+            IntPtr gridWindow = DGV_Users.Handle;
             DGV_Users.DataSource = MobileCenters.BOL.User.getDetailedList();
             if (DGV_Users.Columns.Count >= 6)
             {
@@ -397,6 +400,16 @@ namespace SynoRio
                 DGV_Users.Rows[e.RowIndex].Cells[1].Value = deletebg;
                 e.Handled = true;
 
+            }
+        }
+
+        private void DGV_Users_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            // Mono's grid throws on an empty (DBNull) image cell instead of showing NullValue.
+            if (e.Value == DBNull.Value)
+            {
+                e.Value = e.CellStyle.NullValue;
+                e.FormattingApplied = true;
             }
         }
 

@@ -89,7 +89,9 @@ namespace SynoRio
         /// </summary>
         void Fillcustomers()
         {
-
+            // Mono rebuilds a bound grid's columns when the grid's window is created, which would
+            // drop the column settings below; the window is created first.
+            IntPtr gridWindow = DGV_Customers.Handle;
             DGV_Customers.DataSource = MobileCenters.BOL.Customer.getList();
 
             // Hiding all columns first keeps the key in column 0 hidden while it stays readable
@@ -119,6 +121,7 @@ namespace SynoRio
         /// </summary>
         void Fill()
         {
+            IntPtr gridWindow = DGV_Customers.Handle;
             DGV_Customers.DataSource = MobileCenters.BOL.Customer.getSubscribersList();
             isSubscribers = true;
             DGV_Customers.Columns[2].Visible = false;
@@ -383,6 +386,16 @@ namespace SynoRio
                 DGV_Customers.Rows[e.RowIndex].Cells[0].Value = editbg;
                 DGV_Customers.Rows[e.RowIndex].Cells[1].Value = editVisitsbg;
                 e.Handled = true;
+            }
+        }
+
+        private void DGV_Customers_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            // Mono's grid throws on an empty (DBNull) image cell instead of showing NullValue.
+            if (e.Value == DBNull.Value)
+            {
+                e.Value = e.CellStyle.NullValue;
+                e.FormattingApplied = true;
             }
         }
 

@@ -101,6 +101,7 @@ namespace SynoRio
             this.themePanel3 = new BurtonSoftware.ThemeKit.ThemePanel();
             this.BTN_Save = new BurtonSoftware.ThemeKit.ThemeButton();
             this.BTN_CLOSE = new BurtonSoftware.ThemeKit.ThemeButton();
+            this.themeButton1 = new BurtonSoftware.ThemeKit.ThemeButton();
             this.groupBox8 = new System.Windows.Forms.GroupBox();
             this.groupBox10 = new System.Windows.Forms.GroupBox();
             this.DGV_REPAIR_STATUS = new System.Windows.Forms.DataGridView();
@@ -151,10 +152,11 @@ namespace SynoRio
             this.themePanel3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.themePanel3.Controls.Add(this.BTN_Save);
             this.themePanel3.Controls.Add(this.BTN_CLOSE);
+            this.themePanel3.Controls.Add(this.themeButton1);
             this.SMSVLDRS.SetEvaluator(this.themePanel3, evaluator1);
             this.themePanel3.Location = new System.Drawing.Point(18, 12);
             this.themePanel3.Name = "themePanel3";
-            this.themePanel3.Size = new System.Drawing.Size(130, 66);
+            this.themePanel3.Size = new System.Drawing.Size(190, 66);
             this.themePanel3.Style = "WLM";
             this.themePanel3.TabIndex = 71;
             // 
@@ -189,6 +191,16 @@ namespace SynoRio
             this.BTN_CLOSE.TabIndex = 18;
             this.toolTip1.SetToolTip(this.BTN_CLOSE, "Close\r\nCTRL +  Q");
             this.BTN_CLOSE.Click += new System.EventHandler(this.BTN_CLOSE_Click);
+            // 
+            // themeButton1
+            // 
+            this.themeButton1.Image = global::SynoRio.Properties.Resources._1380165063_SMS;
+            this.themeButton1.Location = new System.Drawing.Point(127, 5);
+            this.themeButton1.Name = "themeButton1";
+            this.themeButton1.Size = new System.Drawing.Size(54, 55);
+            this.themeButton1.Style = "WLM";
+            this.toolTip1.SetToolTip(this.themeButton1, "SMS Log");
+            this.themeButton1.Click += new System.EventHandler(this.themeButton1_Click);
             // 
             // groupBox8
             // 
@@ -416,7 +428,8 @@ namespace SynoRio
             this.DDL_SMS_Providers.FormattingEnabled = true;
             this.DDL_SMS_Providers.Items.AddRange(new object[] {
             "Mobily www.mobily.ws",
-            "Malath sms.malath.net.sa"});
+            "Malath sms.malath.net.sa",
+            "SMS Gateway"});
             this.DDL_SMS_Providers.Location = new System.Drawing.Point(139, 21);
             this.DDL_SMS_Providers.Name = "DDL_SMS_Providers";
             this.DDL_SMS_Providers.Size = new System.Drawing.Size(202, 26);
@@ -740,6 +753,7 @@ namespace SynoRio
         private BurtonSoftware.ThemeKit.ThemePanel themePanel3;
         private BurtonSoftware.ThemeKit.ThemeButton BTN_CLOSE;
         private BurtonSoftware.ThemeKit.ThemeButton BTN_Save;
+        private BurtonSoftware.ThemeKit.ThemeButton themeButton1;
         private System.Drawing.Printing.PrintDocument printDocument1;
         private System.Windows.Forms.ToolTip toolTip1;
         private System.Windows.Forms.StatusStrip statusStrip1;

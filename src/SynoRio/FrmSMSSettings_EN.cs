@@ -284,7 +284,7 @@ namespace SynoRio
             }
             else if (DDL_SMS_Providers.SelectedIndex + 1 == 2)
             {
-                string sURL = "http://www.sms.malath.net.sa/api/getBalance.aspx";
+                string sURL = System.Configuration.ConfigurationManager.AppSettings["MalathBalanceUrl"] ?? "http://www.sms.malath.net.sa/api/getBalance.aspx";
                 string encodedURL = sURL + "?username=" + Uri.EscapeDataString(TB_UserNameSMS.Text) + "&password=" + Uri.EscapeDataString(TB_PasswordSMS.Text);
 
                 try

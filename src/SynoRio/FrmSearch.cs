@@ -302,11 +302,11 @@ namespace SynoRio
                     TB_Customer_Name.Text = StoredCustomer.CustomerName;
                     // The customer photo is stored as a file named by customer ID; a missing or
                     // unreadable file falls back to the default picture.
-                    if (System.IO.File.Exists(@"Images\" + StoredCustomer.CutomerID + ".bin"))
+                    if (System.IO.File.Exists(System.IO.Path.Combine("Images", StoredCustomer.CutomerID + ".bin")))
                     {
                         try
                         {
-                            System.IO.FileStream fs = System.IO.File.OpenRead(@"Images\" + StoredCustomer.CutomerID + ".bin");
+                            System.IO.FileStream fs = System.IO.File.OpenRead(System.IO.Path.Combine("Images", StoredCustomer.CutomerID + ".bin"));
                             PIC_Customer.Image = Image.FromStream(fs);
                             // The stream is closed only on success; if Image.FromStream throws,
                             // the catch shows the default picture without closing it.
@@ -383,7 +383,7 @@ namespace SynoRio
                     // display text.
                     if (storedReceipt.RepairState == 0)
                     {
-                        DDL_Device_Status.SelectedIndex = DDL_Device_Status.FindStringExact("في الإنتظار");
+                        DDL_Device_Status.SelectedIndex = DDL_Device_Status.FindStringExact(Configration.language == "ar" ? "في الإنتظار" : "Pending");
                     }
                     else
                     {

@@ -89,11 +89,11 @@ namespace SynoRio
 					}
 					this.TB_ReeciptOverAllPrice.Text = this.storedReceipt.RepairCost.ToString();
 					// Complaint type 3 selects both, 2 hardware, and every other value software.
-					if (this.storedReceipt.ComplaintType.Equals(3L))
+					if (this.storedReceipt.ComplaintType.Equals(3))
 					{
 						this.RBBoth.Checked = true;
 					}
-					else if (this.storedReceipt.ComplaintType.Equals(2L))
+					else if (this.storedReceipt.ComplaintType.Equals(2))
 					{
 						this.RBHardware.Checked = true;
 					}
@@ -399,17 +399,17 @@ namespace SynoRio
 			Graphics graphics = e;
 			// Receipt type selects the print layout: 3 maximized, 1 or 2 standard, 4 and 7
 			// two-page A4 with and without header, 5 A7, 6 without header.
-			if (Utils.receiptType.Equals(3L))
+			if (Utils.receiptType.Equals(3))
 			{
 				Configration.PrintMaximizedReceipt(graphics, recToPrint, customerToPrint, deviceToPrint);
 				return;
 			}
-			if (Utils.receiptType.Equals(1L) || Utils.receiptType.Equals(2L))
+			if (Utils.receiptType.Equals(1) || Utils.receiptType.Equals(2))
 			{
 				Configration.Print(graphics, recToPrint, customerToPrint, deviceToPrint);
 				return;
 			}
-			if (Utils.receiptType.Equals(4L))
+			if (Utils.receiptType.Equals(4))
 			{
 				// Types 4 and 7 print as two separate jobs; pageNumber, set before each Print
 				// call, chooses which page this job draws.
@@ -424,17 +424,17 @@ namespace SynoRio
 					return;
 				}
 			}
-			else if (Utils.receiptType.Equals(5L))
+			else if (Utils.receiptType.Equals(5))
 			{
 				Configration.PrintA7Invoce(graphics, recToPrint, customerToPrint, deviceToPrint);
 				return;
 			}
-			else if (Utils.receiptType.Equals(6L))
+			else if (Utils.receiptType.Equals(6))
 			{
 				Configration.PrintWithoutHeader(graphics, recToPrint, customerToPrint, deviceToPrint);
 				return;
 			}
-			else if (Utils.receiptType.Equals(7L))
+			else if (Utils.receiptType.Equals(7))
 			{
 				if (this.pageNumber == 1)
 				{
@@ -506,12 +506,12 @@ namespace SynoRio
 				{
 					this.pageNumber = 1;
 					this.printDocument1.Print();
-					if (Utils.receiptType.Equals(4L))
+					if (Utils.receiptType.Equals(4))
 					{
 						this.pageNumber = 2;
 						this.printDocument1.Print();
 					}
-					else if (Utils.receiptType.Equals(7L))
+					else if (Utils.receiptType.Equals(7))
 					{
 						this.pageNumber = 2;
 						this.printDocument1.Print();

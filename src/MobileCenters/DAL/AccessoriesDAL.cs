@@ -66,7 +66,7 @@ namespace MobileCenters.DAL
         }
 
         /// <summary>
-        /// Same rows as getList, with two empty byte-array columns added in front. Final order:
+        /// Same rows as getList, with two empty image columns added in front. Final order:
         /// edit, delete, then the table columns.
         /// </summary>
         internal DataTable getDetailedList()

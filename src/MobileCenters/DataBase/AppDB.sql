@@ -180,8 +180,9 @@ VALUES (1, 'مركز صيانة الجوالات', 'صيانة الجوالات 
     3, 1, 0, 'تم استلام جهازكم للصيانة، شكرا لكم',
     '', '', '', '966');
 
+-- ID 76 is the system administrator that FRMUsersManagement refuses to delete or limit.
 INSERT INTO Users (ID, User_Name, User_Email, User_Password, TechID, Permissions)
-VALUES (1, 'admin', 'admin@example.com', 'admin', 0, 'ALL');
+VALUES (76, 'admin', 'admin@example.com', 'admin', 0, 'ALL');
 
 -- The first receipt number is the one ReceiptDAL.getInvoiceId announces on an empty table
 -- (Configration.startid + 1).

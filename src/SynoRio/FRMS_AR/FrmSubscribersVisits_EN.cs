@@ -71,10 +71,10 @@ namespace SynoRio.FRMS_AR
 
         private void DGV_Device_History_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
-            // A null formatted value in column 0 marks a row not yet filled in. The checkbox is
-            // seeded from hidden column 3 and column 1 gets the delete icon, so each row is set up
-            // once, on first paint.
-            if (e.ColumnIndex == 0 && e.FormattedValue == e.CellStyle.NullValue)
+            // A null formatted value in column 0 marks a row not yet filled in (Mono gives DBNull
+            // there). The checkbox is seeded from hidden column 3 and column 1 gets the delete
+            // icon, so each row is set up once, on first paint.
+            if (e.ColumnIndex == 0 && (e.FormattedValue == e.CellStyle.NullValue || e.FormattedValue == DBNull.Value))
             {
                 DGV_Sub_Visits.Rows[e.RowIndex].Cells[0].Value = Utils.getBoolFromInt(DGV_Sub_Visits[3, e.RowIndex].Value);
                 DGV_Sub_Visits.Rows[e.RowIndex].Cells[1].Value = deletebg;
@@ -135,8 +135,8 @@ namespace SynoRio.FRMS_AR
                 currentSelectedVisit.changeStatus();
 
                 // Marking a visit done consumes one visit (-1) and undoing returns one (+1). The
-                // count only goes down while today is before the expiry date and at least one
-                // visit remains, e.g. 1 left becomes 0 and triggers the last-use warning.
+                // count only goes down until the expiry date (that day included) and while at
+                // least one visit remains, e.g. 1 left becomes 0 and triggers the last-use warning.
                 int remainder = -1;
                 if (!currentSelectedVisit.VisitStatus)
                 {
@@ -147,7 +147,7 @@ namespace SynoRio.FRMS_AR
                 {
                     // Outside this branch nothing is deducted; an expired subscription only gets a
                     // warning.
-                    if (DateWrapper.LessThan(DateWrapper.GetCurrentDate(), currentCustomer.ExpiryDate))
+                    if (!DateWrapper.GreatorThan(DateWrapper.GetCurrentDate(), currentCustomer.ExpiryDate))
                     {
                         if (currentCustomer.NumberOfRemainderVisiting > 0)
                         {

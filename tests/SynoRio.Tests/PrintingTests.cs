@@ -1,0 +1,137 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Drawing.Printing;
+using System.IO;
+using System.Reflection;
+using MobileCenters;
+using MobileCenters.BOL;
+using Xunit;
+
+namespace SynoRio.Tests
+{
+    public class PrintingTests
+    {
+        public static IEnumerable<object[]> TypesAndLanguages()
+        {
+            for (int type = 1; type <= 8; type++)
+                foreach (string language in new[] { "ar", "en" })
+                    yield return new object[] { type, language };
+        }
+
+        /// <summary>A receipt as the new-receipt screen hands it to the printer.</summary>
+        static Receipt NewReceipt(long number)
+        {
+            var rec = new Receipt
+            {
+                ReceiptID = number, Imei = "356938035643809", ReceivedDate = DateWrapper.GetCurrentDate(), ReceivedTime = "10:15",
+                ExpectedDelivaryDate = DateWrapper.GetFormatedDate(DateWrapper.GetCurrentDate(), "14:30"),
+                ComplaintsNames = "Broken screen", AccessoriesNames = "Charger", Notes = "scratched",
+                RepairCost = 80, PartsCost = 120, TotalAfterDiscount = 200, PrePay = 50, Receiver = "admin",
+            };
+            rec.C_Used_Parts1 = new List<Part> { new Part { PID = 1, PartName = "LCD", Cost = 120 } };
+            return rec;
+        }
+
+        /// <summary>Runs the screen's PrintPage handler on a blank page-sized bitmap; returns the page as PNG text.</summary>
+        static string Draw(System.Windows.Forms.Form screen)
+        {
+            using (var bitmap = new Bitmap(850, 1100))
+            using (var g = Graphics.FromImage(bitmap))
+            using (var png = new MemoryStream())
+            {
+                g.Clear(Color.White);
+                var args = new PrintPageEventArgs(g, new Rectangle(50, 50, 750, 1000), new Rectangle(0, 0, 850, 1100), null);
+                screen.GetType().GetMethod("printDocument1_PrintPage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { screen, args });
+                bitmap.Save(png, ImageFormat.Png);
+                return Convert.ToBase64String(png.ToArray());
+            }
+        }
+
+        /// <summary>The page(s) of Utils.receiptType, drawn by the new-receipt screen's PrintPage handler on bitmaps.</summary>
+        static List<string> Pages(long number, string customer)
+        {
+            var screen = new FRMNewReceipt();
+            try
+            {
+                var fields = BindingFlags.NonPublic | BindingFlags.Instance;
+                typeof(FRMNewReceipt).GetField("recToPrint", fields).SetValue(screen, NewReceipt(number));
+                typeof(FRMNewReceipt).GetField("customerToPrint", fields).SetValue(screen, new Customer(3, customer, "0500000002"));
+                typeof(FRMNewReceipt).GetField("deviceToPrint", fields).SetValue(screen, new Device(1, "Samsung", "S10"));
+                var pages = new List<string>();
+                int count = Utils.receiptType == 4 || Utils.receiptType == 7 ? 2 : 1;
+                for (int page = 1; page <= count; page++)
+                {
+                    typeof(FRMNewReceipt).GetField("pageNumber", fields).SetValue(screen, page);
+                    pages.Add(Draw(screen));
+                }
+                return pages;
+            }
+            finally { screen.Dispose(); }
+        }
+
+        [Theory]
+        [MemberData(nameof(TypesAndLanguages))]
+        public void EachReceiptTypeDrawsTheReceiptsOwnNumberAndCustomer(int type, string language)
+        {
+            TestDb.Fresh();
+            // Type 8 fills a pre-printed form at the positions of its settings file (19 entries; entry 16's x is the font size).
+            var positions = new List<string>();
+            for (int i = 0; i < 19; i++) positions.Add(i == 16 ? "{\"x\":10,\"y\":0}" : "{\"x\":600,\"y\":" + (40 + 30 * i) + "}");
+            File.WriteAllText("print_settings_invoice_1.txt", "[" + string.Join(",", positions) + "]");
+            TestDb.Run("AppDB.mdb", "update Settings set PCPT=" + type);
+            Utils.LoadSettings();   // receiptType and what goes with it, as the splash loads them
+            Configration.language = language;
+            try
+            {
+                var page = Pages(9001, "Salem Ali");
+                var otherNumber = Pages(9002, "Salem Ali");
+                var otherCustomer = Pages(9001, "Huda Omar");
+                for (int i = 0; i < page.Count; i++)
+                {
+                    Assert.NotEqual(page[i], otherNumber[i]);
+                    Assert.NotEqual(page[i], otherCustomer[i]);
+                }
+            }
+            finally { Configration.language = "ar"; Utils.receiptType = 1; }
+        }
+
+        /// <summary>The search screen's page for a receipt stored in the database (type 7 gives the delivery slip).</summary>
+        static string SearchPage(string customer)
+        {
+            var cus = new Customer { CustomerName = customer, CustomerMobileNumber = "0500000009", Email = "" };
+            var dev = new Device { DeviceBrand = "Samsung", DeviceModel = "S10" };
+            var rec = NewReceipt(0);
+            rec.CustomerID = cus.insert();
+            rec.MobileModelID = dev.GetOrInsert();
+            rec.ReceiptID = rec.insert();
+            rec.DeliveryDate = DateWrapper.GetCurrentDate();
+            rec.DevliveredBy = "admin";
+            rec.updateDelivaryDate();
+            var screen = new FrmSearch();
+            try
+            {
+                UI.Find<System.Windows.Forms.Control>(screen, "TB_InvoiceNumber").Text = rec.ReceiptID.ToString();
+                return Draw(screen);
+            }
+            finally { screen.Dispose(); }
+        }
+
+        [Theory]
+        [InlineData("ar")]
+        [InlineData("en")]
+        public void DeliverySlipDrawsTheStoredReceiptsNumberAndCustomer(string language)
+        {
+            TestDb.Fresh();
+            TestDb.Run("AppDB.mdb", "update Settings set PCPT=7");
+            Utils.LoadSettings();
+            Configration.language = language;
+            try
+            {
+                Assert.NotEqual(SearchPage("Salem Ali"), SearchPage("Huda Omar"));
+            }
+            finally { Configration.language = "ar"; Utils.receiptType = 1; }
+        }
+    }
+}
