@@ -47,6 +47,9 @@ namespace SynoRio
             // Clearing the source first makes the grid rebuild its columns from the new list. The
             // indexes below assume getlist returns id, name, phone, a hidden field, text, status
             // and the image column, in that order.
+            // Mono rebuilds a bound grid's columns when the grid's window is created, which would
+            // drop the column settings below; the window is created first.
+            IntPtr gridWindow = DGV.Handle;
             DGV.DataSource = null;
             DGV.DataSource = SMSLog.getlist(Date);
 

@@ -36,6 +36,9 @@ namespace SynoRio
             // Clearing the data source first makes the grid rebuild its columns. The index-based
             // setup below expects this column order: 0 log ID, 1 name, 2 mobile, 4 body, 5 status,
             // 6 resend.
+            // Mono rebuilds a bound grid's columns when the grid's window is created, which would
+            // drop the column settings below; the window is created first.
+            IntPtr gridWindow = DGV.Handle;
             DGV.DataSource = null;
             DGV.DataSource = SMSLog.getlist(Date);
             DGV.RowHeadersVisible = false;

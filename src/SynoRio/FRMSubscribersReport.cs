@@ -56,6 +56,9 @@ namespace SynoRio
         private void fillExpDGV()
         {
             this.DGV_Subscribers.AllowUserToResizeRows = false;
+            // Mono rebuilds a bound grid's columns when the grid's window is created, which would
+            // drop the column settings below; the window is created first.
+            IntPtr gridWindow = DGV_Subscribers.Handle;
             this.DGV_Subscribers.DataSource = MobileCenters.BOL.Customer.getExpiredSubscribersList(MobileCenters.DateWrapper.GetCurrentDate());
             // Headers are assigned by position, so the expired list's column order must match
             // these indexes.

@@ -52,6 +52,9 @@ namespace SynoRio
         {
             DGV_Subscribers.AllowUserToResizeRows = false;
             // Expiry is judged against today's date from DateWrapper.
+            // Mono rebuilds a bound grid's columns when the grid's window is created, which would
+            // drop the column settings below; the window is created first.
+            IntPtr gridWindow = DGV_Subscribers.Handle;
             DGV_Subscribers.DataSource = MobileCenters.BOL.Customer.getExpiredSubscribersList(DateWrapper.GetCurrentDate());
             if (DGV_Subscribers.Columns.Count>=7)
             {

@@ -28,6 +28,9 @@ namespace SynoRio
         {
             InitializeComponent();
             DataTable dt = MobileCenters.BOL.Part.getList();
+            // Mono rebuilds a bound grid's columns when the grid's window is created, which would
+            // drop the column settings below; the window is created first.
+            IntPtr gridWindow = DGV_Parts.Handle;
             DGV_Parts.DataSource = dt;
             InitializeGridProperties();
             DGV_Parts.RowTemplate.Height = 22; 

@@ -17,6 +17,9 @@ namespace SynoRio
         {
             InitializeComponent();
             DataTable dt = Part.getList();
+            // Mono rebuilds a bound grid's columns when the grid's window is created, which would
+            // drop the column settings below; the window is created first.
+            IntPtr gridWindow = DGV_Parts.Handle;
             this.DGV_Parts.DataSource = dt; 
             InitializeGridProperties();
             this.Opacity = 90;

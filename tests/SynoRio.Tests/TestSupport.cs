@@ -17,7 +17,7 @@ namespace SynoRio.Tests
     {
         static readonly string Schema = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppDB.sql");
 
-        /// <summary>As the splash leaves it: connection string loaded and the database upgraded.</summary>
+        /// <summary>As the splash leaves it: connection string loaded, the database upgraded and the settings read.</summary>
         public static string Fresh(bool upgrade = true)
         {
             string dir = Path.Combine(Path.GetTempPath(), "synorio-" + Guid.NewGuid().ToString("N"));
@@ -26,7 +26,10 @@ namespace SynoRio.Tests
             Run("AppDB.mdb", File.ReadAllText(Schema));
             ResetConnection();
             Configration.LoadConnStr();
-            if (upgrade) Configration.UpgradeDatabaseFields();
+            if (!upgrade) return dir;
+            Configration.UpgradeDatabaseFields();
+            Utils.LoadSettings();
+            Utils.LoadSMSSettings();
             return dir;
         }
 

@@ -147,7 +147,7 @@ namespace MobileCenters.DAL
             DataTable dt = ds.Tables[0];
 
             DataColumn dcc = new DataColumn("edit");
-            // An Image column, unlike the byte-array ones in getDetailsList, so the grid can hold
+            // An Image column, unlike the Bitmap ones in getDetailsList, so the grid can hold
             // a picture here.
             dcc.DataType = typeof(System.Drawing.Image);
 

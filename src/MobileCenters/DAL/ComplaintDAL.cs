@@ -116,7 +116,7 @@ namespace MobileCenters.DAL
         }
 
         /// <summary>
-        /// Adds two leading grid columns: "edit" as bytes at index 0 and "delete" as an Image at
+        /// Adds two leading grid columns: "edit" as a Bitmap at index 0 and "delete" as an Image at
         /// index 1, ahead of the table columns.
         /// </summary>
         internal DataTable getEditable()

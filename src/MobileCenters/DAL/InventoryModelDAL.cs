@@ -146,7 +146,7 @@ namespace MobileCenters.DAL
             edit.SetOrdinal(0);
 
             DataColumn del = new DataColumn("delete");
-            // Here delete is typed as an Image, whereas edit and the manufacturer grid use Byte[].
+            // Here delete is typed as an Image, whereas edit and the manufacturer grid use Bitmap.
             del.DataType = typeof(System.Drawing.Image);
             currentTable.Columns.Add(del);
             del.SetOrdinal(1);
