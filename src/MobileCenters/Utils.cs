@@ -117,6 +117,19 @@ namespace MobileCenters
             }
             return count;
         }
+
+        /// <summary>
+        /// CellFormatting handler of the grids with image columns: Mono's grid throws on an empty
+        /// (DBNull) image cell instead of showing the style's NullValue.
+        /// </summary>
+        public static void ShowNullValueForEmptyCell(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.Value == DBNull.Value)
+            {
+                e.Value = e.CellStyle.NullValue;
+                e.FormattingApplied = true;
+            }
+        }
         public static void exportGrid(String pathAndName, String FileTitle, DataGridView dv, bool colorAndMerge = false)
         {
             Microsoft.Office.Interop.Excel.Application ExcelApp = new Microsoft.Office.Interop.Excel.Application();

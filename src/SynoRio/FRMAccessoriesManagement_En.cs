@@ -335,16 +335,6 @@ namespace SynoRio
                 e.Handled = true;
             }
         }
-        private void DGV_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            // Mono's grid throws on an empty (DBNull) image cell instead of showing NullValue.
-            if (e.Value == DBNull.Value)
-            {
-                e.Value = e.CellStyle.NullValue;
-                e.FormattingApplied = true;
-            }
-        }
-
         protected override void Dispose(bool disposing)
         {
             if (disposing && (this.components != null))
@@ -602,7 +592,7 @@ namespace SynoRio
             this.DGV_Accessries.TabIndex = 0x4d;
             this.DGV_Accessries.CellClick += new DataGridViewCellEventHandler(this.DGV_Accessries_CellContentClick);
             this.DGV_Accessries.CellPainting += new DataGridViewCellPaintingEventHandler(this.DGV_Accessries_CellPainting);
-            this.DGV_Accessries.CellFormatting += new DataGridViewCellFormattingEventHandler(this.DGV_CellFormatting);
+            this.DGV_Accessries.CellFormatting += MobileCenters.Utils.ShowNullValueForEmptyCell;
             this.label1.AutoSize = true;
             this.label1.BackColor = Color.Transparent;
             this.VLD_CASES.SetEvaluator(this.label1, evaluator12);
@@ -677,7 +667,7 @@ namespace SynoRio
             this.DGV_REPAIR_STATUS.TabIndex = 0x4e;
             this.DGV_REPAIR_STATUS.CellClick += new DataGridViewCellEventHandler(this.DGV_REPAIR_STATUS_CellClick);
             this.DGV_REPAIR_STATUS.CellPainting += new DataGridViewCellPaintingEventHandler(this.DGV_REPAIR_STATUS_CellPainting);
-            this.DGV_REPAIR_STATUS.CellFormatting += new DataGridViewCellFormattingEventHandler(this.DGV_CellFormatting);
+            this.DGV_REPAIR_STATUS.CellFormatting += MobileCenters.Utils.ShowNullValueForEmptyCell;
             this.VLD_CASES.Enabled = false;
             provider.ErrorIconPadding = 7;
             mode.Style.ErrorProvider = provider;

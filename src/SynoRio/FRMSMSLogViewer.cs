@@ -127,16 +127,6 @@ namespace SynoRio
             }
         }
 
-        private void DGV_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            // Mono's grid throws on an empty (DBNull) image cell instead of showing NullValue.
-            if (e.Value == DBNull.Value)
-            {
-                e.Value = e.CellStyle.NullValue;
-                e.FormattingApplied = true;
-            }
-        }
-
         private void DGV_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.ColumnIndex == 6 && e.RowIndex != -1)

@@ -113,16 +113,6 @@ namespace SynoRio
             }
         }
 
-        private void DGV_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            // Mono's grid throws on an empty (DBNull) image cell instead of showing NullValue.
-            if (e.Value == DBNull.Value)
-            {
-                e.Value = e.CellStyle.NullValue;
-                e.FormattingApplied = true;
-            }
-        }
-
         private void DGV_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // Row -1 is the header row. Clicking a delivered row still allows a resend, but after

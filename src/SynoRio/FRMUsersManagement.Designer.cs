@@ -229,7 +229,7 @@ namespace SynoRio
             this.DGV_Users.TabIndex = 301233;
             this.DGV_Users.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DGV_Parts_CellClick);
             this.DGV_Users.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.DGV_Users_CellPainting);
-            this.DGV_Users.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.DGV_Users_CellFormatting);
+            this.DGV_Users.CellFormatting += MobileCenters.Utils.ShowNullValueForEmptyCell;
             // 
             // label4
             // 

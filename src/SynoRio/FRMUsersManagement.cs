@@ -403,16 +403,6 @@ namespace SynoRio
             }
         }
 
-        private void DGV_Users_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            // Mono's grid throws on an empty (DBNull) image cell instead of showing NullValue.
-            if (e.Value == DBNull.Value)
-            {
-                e.Value = e.CellStyle.NullValue;
-                e.FormattingApplied = true;
-            }
-        }
-
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
 

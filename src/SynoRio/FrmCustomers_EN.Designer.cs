@@ -134,7 +134,7 @@ namespace SynoRio
             this.DGV_Customers.TabIndex = 74;
             this.DGV_Customers.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DGV_Customers_CellClick);
             this.DGV_Customers.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.DGV_Customers_CellPainting);
-            this.DGV_Customers.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.DGV_Customers_CellFormatting);
+            this.DGV_Customers.CellFormatting += MobileCenters.Utils.ShowNullValueForEmptyCell;
             this.DGV_Customers.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.DGV_Customers_RowEnter);
             // 
             // themePanel3

@@ -389,16 +389,6 @@ namespace SynoRio
             }
         }
 
-        private void DGV_Customers_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            // Mono's grid throws on an empty (DBNull) image cell instead of showing NullValue.
-            if (e.Value == DBNull.Value)
-            {
-                e.Value = e.CellStyle.NullValue;
-                e.FormattingApplied = true;
-            }
-        }
-
         private void themeButton3_Click(object sender, EventArgs e)
         {
             this.textBox1.ResetText();

@@ -103,16 +103,6 @@ namespace SynoRio
             }
         }
 
-        private void DGV_Parts_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            // Mono's grid throws on an empty (DBNull) image cell instead of showing NullValue.
-            if (e.Value == DBNull.Value)
-            {
-                e.Value = e.CellStyle.NullValue;
-                e.FormattingApplied = true;
-            }
-        }
-
         private void DGV_Parts_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex != -1 && e.ColumnIndex == 0)
@@ -211,7 +201,7 @@ namespace SynoRio
             this.DGV_Parts.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DGV_Parts_CellClick);
             this.DGV_Parts.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DGV_Parts_CellContentClick);
             this.DGV_Parts.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.DGV_Parts_CellPainting);
-            this.DGV_Parts.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.DGV_Parts_CellFormatting);
+            this.DGV_Parts.CellFormatting += MobileCenters.Utils.ShowNullValueForEmptyCell;
             // 
             // themePanel3
             // 

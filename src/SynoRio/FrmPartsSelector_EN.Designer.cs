@@ -72,7 +72,7 @@ namespace SynoRio
             this.DGV_Parts.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DGV_Parts_CellClick);
             this.DGV_Parts.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DGV_Parts_CellContentClick);
             this.DGV_Parts.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.DGV_Parts_CellPainting);
-            this.DGV_Parts.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.DGV_Parts_CellFormatting);
+            this.DGV_Parts.CellFormatting += MobileCenters.Utils.ShowNullValueForEmptyCell;
             // 
             // themePanel3
             // 

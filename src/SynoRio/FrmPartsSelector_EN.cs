@@ -152,16 +152,6 @@ namespace SynoRio
             }
         }
 
-        private void DGV_Parts_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            // Mono's grid throws on an empty (DBNull) image cell instead of showing NullValue.
-            if (e.Value == DBNull.Value)
-            {
-                e.Value = e.CellStyle.NullValue;
-                e.FormattingApplied = true;
-            }
-        }
-
         private void DGV_Parts_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex != -1)

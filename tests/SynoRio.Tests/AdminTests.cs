@@ -1,11 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using MobileCenters;
 using MobileCenters.BOL;
-using PureComponents.EntrySet.Extenders.ValidationExtender;
 using Xunit;
 
 namespace SynoRio.Tests
@@ -58,8 +55,8 @@ namespace SynoRio.Tests
                 Assert.True(UI.Find<RadioButton>(form, "RB_Tech").Checked);
 
                 // Delete, confirmed: the user and the technician made for it go.
-                var shown = AdminScreens.Confirm(() => AdminScreens.ClickCell(form, 1, "sami"));
-                Assert.Equal(new[] { "هل أنت متأكد من حذف هذا المستخدم؟" }, shown);
+                var shown = Dialogs.Confirm(() => AdminScreens.ClickCell(form, 1, "sami"));
+                Assert.Equal(new[] { "حذف  المستخدم سيؤدي الى حذف جميع بياناته " }, shown);
                 Assert.Equal("admin", TestDb.Scalar("select group_concat(User_Name) from Users"));
                 Assert.Equal(0L, TestDb.Scalar("select count(*) from technicians"));
             }
@@ -78,14 +75,14 @@ namespace SynoRio.Tests
                 UI.Click(form, "BTN_Save");
                 Assert.Equal(1L, TestDb.Scalar("select count(*) from Users"));
                 Assert.Equal(0L, TestDb.Scalar("select count(*) from technicians"));
-                Assert.Equal("يجب إدخال البريد الإلكتروني", AdminScreens.Mark(form, "VLD_User_Data", "TB_Email"));
-                Assert.Equal("", AdminScreens.Mark(form, "VLD_User_Data", "TB_User_Name"));
+                Assert.Equal("يجب إدخال البريد الإلكتروني", UI.Mark(form, "VLD_User_Data", "TB_Email"));
+                Assert.Equal("", UI.Mark(form, "VLD_User_Data", "TB_User_Name"));
 
                 // The administrator of the database made from AppDB.sql can't lose its rights nor be deleted.
                 AdminScreens.ClickCell(form, 0, "admin");
                 Assert.False(UI.Find<RadioButton>(form, "RB_Limited").Enabled);
-                var shown = AdminScreens.Confirm(() => AdminScreens.ClickCell(form, 1, "admin"));
-                Assert.Equal(new[] { "لايمكنك حذف هذا المستخدم" }, shown);
+                var shown = Dialogs.Confirm(() => AdminScreens.ClickCell(form, 1, "admin"));
+                Assert.Equal(new[] { "لايمكنك حذف هذا المستخدم لانه هو المسؤول عن النظام" }, shown);
                 Assert.Equal("admin", TestDb.Scalar("select group_concat(User_Name) from Users"));
             }
             finally { form.Close(); }
@@ -117,8 +114,8 @@ namespace SynoRio.Tests
 
                 long id = (long)TestDb.Scalar("select A_Id from Accessories where Accessory_Name='Car charger'");
                 TestDb.Run("AppDB.mdb", "insert into Invoice_Accessories values (8893, " + id + "), (8894, " + id + "), (8893, " + (id - 1) + ")");
-                var shown = AdminScreens.Confirm(() => AdminScreens.ClickCell(form, 1, "Car charger", "DGV_Accessries"));
-                Assert.Equal(new[] { "Are You Sure You Want To Delete This Accessory" }, shown);
+                var shown = Dialogs.Confirm(() => AdminScreens.ClickCell(form, 1, "Car charger", "DGV_Accessries"));
+                Assert.Equal(new[] { "Deleting Accessory Will Delete All Its Data" }, shown);
                 Assert.Equal("Cover", TestDb.Scalar("select group_concat(Accessory_Name) from Accessories"));
                 Assert.Equal("8893-" + (id - 1), TestDb.Scalar("select group_concat(Inv_Id || '-' || Accessory_Id) from Invoice_Accessories"));
                 Assert.Equal(new object[] { "Cover" }, UI.Find<DataGridView>(form, "DGV_Accessries").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[3].Value));
@@ -147,8 +144,8 @@ namespace SynoRio.Tests
                 Assert.Equal(new[] { "Parts ordered" }, Case.getList().Skip(1).Select(c => c.CaseName));
 
                 TestDb.Run("AppDB.mdb", "insert into Invoices (IMEI, RepairState) values ('1', " + id + ")");
-                var shown = AdminScreens.Confirm(() => AdminScreens.ClickCell(form, 1, "Parts ordered", "DGV_REPAIR_STATUS"));
-                Assert.Equal(new[] { "Are You Sure You Want To Delete This Status" }, shown);
+                var shown = Dialogs.Confirm(() => AdminScreens.ClickCell(form, 1, "Parts ordered", "DGV_REPAIR_STATUS"));
+                Assert.Equal(new[] { "Deleting Status Will Delete All Its Data " }, shown);
                 Assert.Equal(0L, TestDb.Scalar("select count(*) from Device_State"));
                 Assert.Equal(0, Convert.ToInt32(TestDb.Scalar("select RepairState from Invoices")));
                 Assert.Empty(UI.Find<DataGridView>(form, "DGV_REPAIR_STATUS").Rows);
@@ -177,35 +174,6 @@ namespace SynoRio.Tests
             var dgv = UI.Find<DataGridView>(form, grid);
             int row = dgv.Rows.Cast<DataGridViewRow>().Single(r => name.Equals(r.Cells[3].Value)).Index;
             UI.Raise(dgv, "OnCellClick", new DataGridViewCellEventArgs(column, row));
-        }
-
-        /// <summary>Runs the action pressing OK in every DLG_Confirm(_EN) it opens; returns their titles.</summary>
-        public static List<string> Confirm(Action action)
-        {
-            var shown = new List<string>();
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (!f.Modal) continue;
-                    shown.Add(f.Text);
-                    ((Button)f.Controls["BTN_OK"]).PerformClick();
-                    break;
-                }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return shown;
-        }
-
-        /// <summary>The error text a screen's validation extender shows beside a control, "" when none.</summary>
-        public static string Mark(Form form, string extender, string control)
-        {
-            var vld = form.GetType().GetField(extender, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-            var marks = (System.Windows.Forms.ErrorProvider)typeof(ValidationExtender).GetField("marks", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(vld);
-            return marks == null ? "" : marks.GetError(UI.Find<Control>(form, control));
         }
     }
 }

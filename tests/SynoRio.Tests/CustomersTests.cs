@@ -12,31 +12,6 @@ namespace SynoRio.Tests
 {
     public class CustomersTests
     {
-        /// <summary>Runs the action; the first modal form of type T it opens is handed to handle (once).</summary>
-        static void WhenModal<T>(Action<T> handle, Action action) where T : Form
-        {
-            bool done = false;
-            Exception failure = null;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                if (done) return;
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (!(f is T) || !f.Modal) continue;
-                    done = true;
-                    try { handle((T)f); }
-                    catch (Exception ex) { failure = ex; f.Close(); }
-                    break;
-                }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            Assert.True(done, typeof(T).Name + " was not opened");
-            if (failure != null) throw new Exception("in " + typeof(T).Name, failure);
-        }
-
         static void ClickRow(Form form, string grid, int column, int row)
         {
             UI.Raise(UI.Find<DataGridView>(form, grid), "OnCellClick", new DataGridViewCellEventArgs(column, row));
@@ -112,7 +87,7 @@ namespace SynoRio.Tests
         {
             try
             {
-                WhenModal<FrmCustomers_EN>(list =>
+                Dialogs.OnModal<FrmCustomers_EN>(list =>
                 {
                     Assert.Equal(new[] { "Salem", "Huda", "Nasser" }, Column(list, "DGV_Customers", "CustomerName"));
                     UI.Type(list, "textBox1", "0500000002");
@@ -154,7 +129,7 @@ namespace SynoRio.Tests
             var search = UI.Show(new FrmSearch());
             try
             {
-                WhenModal<FrmCustomers_EN>(list =>
+                Dialogs.OnModal<FrmCustomers_EN>(list =>
                 {
                     UI.Type(list, "textBox1", "Hud");
                     ClickRow(list, "DGV_Customers", 1, 0);
@@ -191,7 +166,7 @@ namespace SynoRio.Tests
                 UI.Type(list, "textBox1", "C-200");
                 Assert.Equal(new[] { "Sub C-200" }, Column(list, "DGV_Customers", "CustomerName"));
 
-                WhenModal<FrmCreateSubscriber_EN>(f =>
+                Dialogs.OnModal<FrmCreateSubscriber_EN>(f =>
                 {
                     UI.Type(f, "TB_Name", "Sub Renamed");
                     UI.Click(f, "themeButton1");

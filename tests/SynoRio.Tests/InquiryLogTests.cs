@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using MobileCenters;
 using MobileCenters.BOL;
@@ -19,11 +18,6 @@ namespace SynoRio.Tests
             }.insertSubscriber();
         }
 
-        static string Status(Form form)
-        {
-            return ((ToolStripStatusLabel)form.GetType().GetField("TS_Status", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Text;
-        }
-
         static void EnterSubscriber(Form form, string cardOrNumber)
         {
             UI.Type(form, "TB_Subscriber_ID", cardOrNumber);
@@ -41,12 +35,12 @@ namespace SynoRio.Tests
                 UI.Type(form, "TB_TechName", "Omar");
                 UI.Type(form, "TB_CALL_DETAILS", "Asked about the screen repair");
                 UI.Click(form, "BTN_Save");
-                Assert.Equal(savedMessage, Status(form));
+                Assert.Equal(savedMessage, UI.Status(form, "TS_Status"));
                 Assert.Equal(id + "|Omar|Asked about the screen repair|" + DateWrapper.GetCurrentDate(),
                     TestDb.Scalar("select cast(Customer_ID as int)||'|'||TechName||'|'||LogText||'|'||substr(LogDate,1,10) from Calls_Log"));
 
                 EnterSubscriber(form, "NO-SUCH-CARD");
-                Assert.Equal(unknownMessage, Status(form));
+                Assert.Equal(unknownMessage, UI.Status(form, "TS_Status"));
                 UI.Type(form, "TB_TechName", "Omar");
                 UI.Type(form, "TB_CALL_DETAILS", "Another call");
                 UI.Click(form, "BTN_Save");

@@ -5,7 +5,6 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using MobileCenters;
 using MobileCenters.BOL;
@@ -108,7 +107,7 @@ namespace SynoRio.Tests
 
                 // Logged on today's date, where the SMS log screen lists it.
                 Assert.Equal("Huda", SMSLog.getlist(DateWrapper.GetCurrentDate()).Rows.Cast<DataRow>().Single()["Customer_Name"]);
-                WaitFor(() => "تم الإرسال".Equals(TestDb.Scalar("select SMSStatus from SMSLog")));
+                UI.WaitFor(() => "تم الإرسال".Equals(TestDb.Scalar("select SMSStatus from SMSLog")));
                 Assert.Equal(new[] { "Mobily\t966551234567\tShop\tYour device is ready" }, File.ReadAllLines("sms_outbox.txt"));
 
                 // The SMS settings read the balance from the provider and hand it to the main window.
@@ -119,17 +118,6 @@ namespace SynoRio.Tests
                 var balance = main.Controls.OfType<StatusStrip>().Single().Items["LBL_Balance"];
                 Assert.Equal("رصيد الرسائل : 99", balance.Text);
             }
-        }
-
-        static void WaitFor(Func<bool> done)
-        {
-            var until = DateTime.Now.AddSeconds(15);
-            while (!done() && DateTime.Now < until)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            Assert.True(done(), "timed out");
         }
 
         static long SaveReceipt(DateTime received, DateTime? delivered, float cost, float partsCost, float total)
@@ -178,21 +166,12 @@ namespace SynoRio.Tests
 
         static void AssertSamePage(Bitmap expected, Bitmap actual)
         {
-            Assert.True(Differences(expected, actual) == 0, "the printed page differs from the expected report");
+            Assert.True(Pages.Same(expected, actual), "the printed page differs from the expected report");
         }
 
         static void AssertOtherPage(Bitmap other, Bitmap actual)
         {
-            Assert.True(Differences(other, actual) > 0, "the printed page shows no numbers");
-        }
-
-        static int Differences(Bitmap a, Bitmap b)
-        {
-            int n = 0;
-            for (int x = 0; x < a.Width; x++)
-                for (int y = 0; y < a.Height; y++)
-                    if (a.GetPixel(x, y) != b.GetPixel(x, y)) n++;
-            return n;
+            Assert.False(Pages.Same(other, actual), "the printed page shows no numbers");
         }
     }
 }

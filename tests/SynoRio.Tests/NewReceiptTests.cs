@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using MobileCenters;
-using PureComponents.EntrySet.Extenders.ValidationExtender;
 using Xunit;
 
 namespace SynoRio.Tests
@@ -27,51 +25,6 @@ namespace SynoRio.Tests
             Utils.Current_UserName = "admin";
         }
 
-        /// <summary>Runs the action; while it runs, hands the first modal form of type T to handle (once).</summary>
-        static void OnModal<T>(Action<T> handle, Action action) where T : Form
-        {
-            bool done = false;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                if (done) return;
-                foreach (Form f in Application.OpenForms)
-                    if (f is T && f.Modal) { done = true; handle((T)f); break; }
-            };
-            timer.Start();
-            try { action(); } finally { timer.Stop(); timer.Dispose(); }
-        }
-
-        /// <summary>Runs the action, answering each confirmation box it opens with Cancel; returns their messages.</summary>
-        static List<string> Confirmations(Action action)
-        {
-            var said = new List<string>();
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (!f.Modal) continue;
-                    var label = f.Controls.Find("LBL_Message", true);
-                    said.Add(label.Length > 0 ? label[0].Text : f.GetType().Name);
-                    f.DialogResult = DialogResult.Cancel;
-                    f.Close();
-                    break;
-                }
-            };
-            timer.Start();
-            try { action(); } finally { timer.Stop(); timer.Dispose(); }
-            return said;
-        }
-
-        /// <summary>Moves the focus into the control (so the one left gets its Leave) and types.</summary>
-        static void Enter(Form f, string name, string text)
-        {
-            f.ActiveControl = UI.Find<Control>(f, name);
-            Application.DoEvents();
-            if (text.Length > 0) UI.Type(f, name, text);
-        }
-
         /// <summary>In the open parts selector: filter, then press "use" on the first part shown.</summary>
         static void PickPart(Form selector, string filter)
         {
@@ -86,9 +39,9 @@ namespace SynoRio.Tests
         /// </summary>
         static void FillReceipt(Form f, string partsButton, string mobile = "0500000002")
         {
-            Enter(f, "TB_IMEI", "356938035643809");
-            Enter(f, "TB_Customer_mobile_number", mobile);
-            Enter(f, "DDL_DEVICE_BRAND", "");
+            UI.Enter(f, "TB_IMEI", "356938035643809");
+            UI.Enter(f, "TB_Customer_mobile_number", mobile);
+            UI.Enter(f, "DDL_DEVICE_BRAND", "");
             UI.Find<ComboBox>(f, "DDL_DEVICE_BRAND").SelectedIndex = 0;
             foreach (string complaint in new[] { "Screen", "Battery", "Water" })
             {
@@ -102,7 +55,7 @@ namespace SynoRio.Tests
             var accessories = UI.Find<CheckedListBox>(f, "CKLB_Device_Accessories");
             accessories.SetItemChecked(0, true);
             accessories.SetItemChecked(2, true);
-            OnModal<Form>(s => PickPart(s, "LCD"), () => UI.Click(f, partsButton));
+            Dialogs.OnModal<Form>(s => PickPart(s, "LCD"), () => UI.Click(f, partsButton));
             UI.Type(f, "TB_Expected_DelivaryDate", "2030-01-15");
             UI.Type(f, "TB_Expected_Time", "14:30");
         }
@@ -121,30 +74,16 @@ namespace SynoRio.Tests
         /// <summary>A receipt for the customer with this mobile number, saved without printing.</summary>
         static List<string> SaveFor(Form f, string mobile)
         {
-            Enter(f, "TB_IMEI", "");
-            Enter(f, "TB_Customer_mobile_number", mobile);
-            Enter(f, "DDL_DEVICE_BRAND", "");
+            UI.Enter(f, "TB_IMEI", "");
+            UI.Enter(f, "TB_Customer_mobile_number", mobile);
+            UI.Enter(f, "DDL_DEVICE_BRAND", "");
             UI.Find<ComboBox>(f, "DDL_DEVICE_BRAND").SelectedIndex = 0;
             UI.Find<ComboBox>(f, "DDL_Complaint_Name").SelectedIndex = 0;
             UI.Click(f, "Btn_Add_Complaint");
             UI.Type(f, f is FRMNewReceipt ? "TB_RepairCost" : "TB_ReeciptOverAllPrice", "50");
-            var said = Confirmations(() => UI.Click(f, "BTN_Save"));
+            var said = Dialogs.Confirm(() => UI.Click(f, "BTN_Save"), false);
             said.RemoveAt(said.Count - 1);   // the "print it?" question that follows every save
             return said;
-        }
-
-        /// <summary>A screen's component that is not a control (validators, error providers).</summary>
-        static T Field<T>(Form f, string name)
-        {
-            return (T)f.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-        }
-
-        /// <summary>The error a validation extender shows beside the control.</summary>
-        static string Mark(Form f, string validator, string control)
-        {
-            var vld = Field<ValidationExtender>(f, validator);
-            var marks = (System.Windows.Forms.ErrorProvider)typeof(ValidationExtender).GetField("marks", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(vld);
-            return marks == null ? "" : marks.GetError(UI.Find<Control>(f, control));
         }
 
         [Fact]
@@ -202,14 +141,14 @@ namespace SynoRio.Tests
                 FillReceipt(f, partsButton, "0599999999");   // an unknown number leaves the name empty
                 UI.Type(f, f is FRMNewReceipt ? "TB_RepairCost" : "TB_ReeciptOverAllPrice", "200");
                 Assert.Empty(Dialogs.Answer(DialogResult.Cancel, () => UI.Click(f, "BTN_Save")));
-                Assert.Equal(required, Mark(f, "VLD_Basic_Controls", "TB_Customer_Name"));
+                Assert.Equal(required, UI.Mark(f, "VLD_Basic_Controls", "TB_Customer_Name"));
 
                 UI.Type(f, "TB_Customer_Name", "Nora");
                 var complaints = UI.Find<ListBox>(f, "LB_Current_Device_Complaints");
                 while (complaints.Items.Count > 0) { complaints.SelectedIndex = 0; UI.Click(f, "BTN_RemoveComplaint"); }
                 Assert.Empty(Dialogs.Answer(DialogResult.Cancel, () => UI.Click(f, "BTN_Save")));
-                Assert.Equal("", Mark(f, "VLD_Basic_Controls", "TB_Customer_Name"));
-                Assert.Equal(noComplaint, Field<System.Windows.Forms.ErrorProvider>(f, "EV_No_Complaints").GetError(UI.Find<Control>(f, "GR_BX_Complaints")));
+                Assert.Equal("", UI.Mark(f, "VLD_Basic_Controls", "TB_Customer_Name"));
+                Assert.Equal(noComplaint, UI.Mark(f, "EV_No_Complaints", "GR_BX_Complaints"));
 
                 Assert.Equal("0|2|5", TestDb.Scalar("select (select count(*) from Invoices)||'|'||(select count(*) from Customers)||'|'||(select QTY from Parts where PID=1)").ToString());
             }
@@ -228,14 +167,14 @@ namespace SynoRio.Tests
             var f = UI.Show((Form)Activator.CreateInstance(screen));
             try
             {
-                Enter(f, "TB_IMEI", "777");
-                Enter(f, "TB_Customer_mobile_number", "");
+                UI.Enter(f, "TB_IMEI", "777");
+                UI.Enter(f, "TB_Customer_mobile_number", "");
                 Assert.Equal("Huda 0500000002 Apple iPhone 8", string.Join(" ", new[] { "TB_Customer_Name", "TB_Customer_mobile_number", "DDL_DEVICE_BRAND", "TB_Device_Model" }.Select(c => UI.Find<Control>(f, c).Text)));
                 var history = UI.Find<DataGridView>(f, "DGV_Device_History");
                 Assert.Equal("1", UI.Find<Control>(f, "LB_Device_History_Count").Text);
                 Assert.Equal("8893 Battery", history[0, 0].Value + " " + history[2, 0].Value);
                 string opened = null;
-                OnModal<FrmSearch>(s => { opened = UI.Find<Control>(s, "TB_InvoiceNumber").Text; s.Close(); },
+                Dialogs.OnModal<FrmSearch>(s => { opened = UI.Find<Control>(s, "TB_InvoiceNumber").Text; s.Close(); },
                     () => UI.Raise(history, "OnCellClick", new DataGridViewCellEventArgs(1, 0)));
                 Assert.Equal("8893", opened);
             }
@@ -288,8 +227,8 @@ namespace SynoRio.Tests
             {
                 Func<string, string> state = imei =>
                 {
-                    Enter(f, "TB_IMEI", imei);
-                    Enter(f, "TB_Customer_mobile_number", "");
+                    UI.Enter(f, "TB_IMEI", imei);
+                    UI.Enter(f, "TB_Customer_mobile_number", "");
                     var button = UI.Find<Control>(f, "btnCancelReasonGurantee");
                     return UI.Find<Control>(f, "lblGuranteeStatus").Text + (button.Visible ? "|" + button.Text : "");
                 };
@@ -298,10 +237,10 @@ namespace SynoRio.Tests
                 Assert.Equal("تحت الضمان|إلغاء الضمان", state("111"));
                 Assert.Equal("Galaxy S10", UI.Find<Control>(f, "DDL_DEVICE_BRAND").Text);
 
-                OnModal<FRMS_AR.FRMVoidGurantee>(v => { UI.Type(v, "TB_Reason", "opened by others"); UI.Click(v, "BTN_OK"); },
+                Dialogs.OnModal<FRMS_AR.FRMVoidGurantee>(v => { UI.Type(v, "TB_Reason", "opened by others"); UI.Click(v, "BTN_OK"); },
                     () => UI.Click(f, "btnCancelReasonGurantee"));
-                Enter(f, "TB_Customer_mobile_number", "0500000001");
-                Enter(f, "TB_Customer_Name", "");
+                UI.Enter(f, "TB_Customer_mobile_number", "0500000001");
+                UI.Enter(f, "TB_Customer_Name", "");
                 UI.Find<ComboBox>(f, "DDL_Complaint_Name").SelectedIndex = 0;
                 UI.Click(f, "Btn_Add_Complaint");
                 UI.Type(f, "TB_RepairCost", "50");
@@ -322,13 +261,13 @@ namespace SynoRio.Tests
             var f = UI.Show(new FRMNewReceipt());
             try
             {
-                Enter(f, "TB_Customer_mobile_number", "0500000001");
-                Enter(f, "DDL_DEVICE_BRAND", "");
+                UI.Enter(f, "TB_Customer_mobile_number", "0500000001");
+                UI.Enter(f, "DDL_DEVICE_BRAND", "");
                 UI.Find<ComboBox>(f, "DDL_DEVICE_BRAND").SelectedIndex = 1;
                 UI.Find<ComboBox>(f, "DDL_Complaint_Name").SelectedIndex = 0;
                 UI.Click(f, "Btn_Add_Complaint");
                 UI.Type(f, "TB_RepairCost", "80");
-                OnModal<Form>(s => PickPart(s, "LCD"), () => UI.Click(f, "button1"));
+                Dialogs.OnModal<Form>(s => PickPart(s, "LCD"), () => UI.Click(f, "button1"));
                 // 80 repair + 120 parts = 200, plus 15 % VAT = 230.
                 Assert.Equal("230", UI.Find<Control>(f, "tbOverAllCost").Text);
                 Assert.Equal(new[] { "DLG_Confirm" }, Dialogs.Answer(DialogResult.Cancel, () => UI.Click(f, "BTN_Save")));

@@ -55,7 +55,7 @@ namespace SynoRio.Tests
 
                 UI.Type(f, "TB_InvoiceNumber", "7");
                 UI.Click(f, "BTN_Search");
-                Assert.Equal("لايوجد وصل بهذا الرقم قم بإدخال رقم وصل صحيح ", UpdateReceiptDesk.Status(f));
+                Assert.Equal("لايوجد وصل بهذا الرقم قم بإدخال رقم وصل صحيح ", UI.Status(f, "TS_Receipt_Status"));
                 Assert.Equal("", Text(f, "TB_Customer_Name"));
             }
             finally { f.Close(); }
@@ -72,11 +72,11 @@ namespace SynoRio.Tests
                 Form n = UI.Show(language == "ar" ? (Form)new FRMNewReceipt() : new FRMNewReceipt_EN());
                 try
                 {
-                    UpdateReceiptDesk.Enter(n, "TB_IMEI", UpdateReceiptDesk.Imei);
-                    UpdateReceiptDesk.Enter(n, "TB_Customer_mobile_number", "");
+                    UI.Enter(n, "TB_IMEI", UpdateReceiptDesk.Imei);
+                    UI.Enter(n, "TB_Customer_mobile_number", "");
                     var history = UI.Find<DataGridView>(n, "DGV_Device_History");
                     string shown = null, customer = null, state = null;
-                    UpdateReceiptDesk.OnModal<FrmSearch>(s =>
+                    Dialogs.OnModal<FrmSearch>(s =>
                     {
                         shown = Text(s, "TB_InvoiceNumber");
                         customer = Text(s, "TB_Customer_Name");
@@ -101,7 +101,7 @@ namespace SynoRio.Tests
             try
             {
                 // The device still waits for its repair: the code asks first; then no print.
-                var shown = UpdateReceiptDesk.Answer(() => UI.Click(f, "BTN_Deliver"), true, false);
+                var shown = Dialogs.Confirm(() => UI.Click(f, "BTN_Deliver"), true, false);
                 Assert.Contains("مازال في حالة الانتظار", shown[0]);
                 Assert.Equal("تم حفظ تاريخ تسليم الوصل هل ترغب بطباعة وصل تسليم للزبون ؟", shown[1]);
                 Assert.Equal(DateTime.Today, Delivered(number));
@@ -116,7 +116,7 @@ namespace SynoRio.Tests
                 Assert.True(UpdateReceiptDesk.Inked(page) > 1000);
                 UI.Type(f, "TB_InvoiceNumber", other);
                 UI.Click(f, "BTN_Search");
-                Assert.False(UpdateReceiptDesk.Same(page, UpdateReceiptDesk.PrintPage(f)));
+                Assert.False(Pages.Same(page, UpdateReceiptDesk.PrintPage(f)));
             }
             finally { f.Close(); }
         }
@@ -130,21 +130,21 @@ namespace SynoRio.Tests
             var f = Search(number);
             try
             {
-                var shown = UpdateReceiptDesk.Answer(() => UI.Click(f, "BTN_Deliver"), false);
+                var shown = Dialogs.Confirm(() => UI.Click(f, "BTN_Deliver"), false);
                 Assert.Equal(new[] { "هل قمت بإستلام المبلغ من العميل ؟ " }, shown);
                 Assert.Null(Delivered(number));
 
-                shown = UpdateReceiptDesk.Answer(() => UI.Click(f, "BTN_Deliver"), true, true, false);
+                shown = Dialogs.Confirm(() => UI.Click(f, "BTN_Deliver"), true, true, false);
                 Assert.Contains("Nokia 105", shown[2]);   // the loaned device is not back
                 Assert.Null(Delivered(number));
 
                 TestDb.Run("AppDB.mdb", "update Invoices set DeliveryDate = '2024-03-15 00:00:00'");
                 UI.Type(f, "TB_InvoiceNumber", number);
                 UI.Click(f, "BTN_Search");
-                shown = UpdateReceiptDesk.Answer(() => UI.Click(f, "BTN_Deliver"), false);
+                shown = Dialogs.Confirm(() => UI.Click(f, "BTN_Deliver"), false);
                 Assert.StartsWith(" لقد قمت سابقا بتسليم الجهاز للزبون بتاريخ2024-03-15", shown[0]);
                 Assert.Equal(new DateTime(2024, 3, 15), Delivered(number));
-                UpdateReceiptDesk.Answer(() => UI.Click(f, "BTN_Deliver"), true, false);
+                Dialogs.Confirm(() => UI.Click(f, "BTN_Deliver"), true, false);
                 Assert.Equal(DateTime.Today, Delivered(number));
             }
             finally { f.Close(); }
@@ -172,7 +172,7 @@ namespace SynoRio.Tests
                 Assert.Equal("تم الإلغاء", Text(f, "lblGuranteeStatus"));
                 Assert.Equal("السبب", Text(f, "btnCancelReasonGurantee"));
                 string reason = null;
-                UpdateReceiptDesk.OnModal<FRMS_AR.FRMVoidGurantee>(d => { reason = Text(d, "TB_Reason"); d.Close(); },
+                Dialogs.OnModal<FRMS_AR.FRMVoidGurantee>(d => { reason = Text(d, "TB_Reason"); d.Close(); },
                     () => UI.Click(f, "btnCancelReasonGurantee"));
                 Assert.Equal("Opened by another shop", reason);
             }

@@ -96,9 +96,11 @@ namespace SynoRio.Tests
             FillCredentials(form);
             var grid = UI.Find<DataGridView>(form, "DGV_REPAIR_STATUS");
 
-            Confirm(() => UI.Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(0, 0)), "Your device is ready");
+            Dialogs.OnModal<FRMS_AR.FRMSMSEntry>(d => { UI.Type(d, "textBox4", "Your device is ready"); UI.Click(d, "BTN_OK"); },
+                () => UI.Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(0, 0)));
             UI.Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(2, 0));
-            Cancel(() => UI.Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(0, 1)), "never saved");
+            Dialogs.OnModal<FRMS_AR.FRMSMSEntry>(d => { UI.Type(d, "textBox4", "never saved"); UI.Click(d, "button2"); },
+                () => UI.Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(0, 1)));
             Dialogs.Answer(DialogResult.OK, () => UI.Click(form, "BTN_Save"));
 
             Assert.Equal("Your device is ready", TestDb.Scalar("SELECT CaseSMS FROM Device_State WHERE CaseName='Ready'"));
@@ -147,8 +149,8 @@ namespace SynoRio.Tests
             Form viewer = OpenLog(edition);
             var grid = UI.Find<DataGridView>(viewer, "DGV");
 
-            Confirm(() => UI.Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(6, 0)));
-            WaitFor(() => grid.Visible);
+            Dialogs.Confirm(() => UI.Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(6, 0)));
+            UI.WaitFor(() => grid.Visible);
 
             string sent = edition == "ar" ? ArSent : EnSent;
             Assert.Equal(sent, TestDb.Scalar("SELECT SMSStatus FROM SMSLog"));
@@ -175,13 +177,13 @@ namespace SynoRio.Tests
             UI.Click(viewer, edition == "ar" ? "button2" : "BTNExpectedDelivary");
             Assert.Equal(3, grid.Rows.Count);
             string resendAll = edition == "ar" ? "button1" : "themeButton1";
-            Confirm(() => UI.Click(viewer, resendAll));
-            WaitFor(() => grid.Visible && grid.Rows.Count == 3);
+            Dialogs.Confirm(() => UI.Click(viewer, resendAll));
+            UI.WaitFor(() => grid.Visible && grid.Rows.Count == 3);
 
             Assert.Equal(new[] { "Mobily\t966501\tSHOP\tone", "Mobily\t966503\tSHOP\tthree" }, Outbox().OrderBy(l => l));
             Assert.Equal(3L, TestDb.Scalar("SELECT count(*) FROM SMSLog WHERE SMSStatus='" + sent + "'"));
             Assert.Equal(Failed, TestDb.Scalar("SELECT SMSStatus FROM SMSLog WHERE Customer_Name='Huda'"));
-            Assert.Single(Confirm(() => UI.Click(viewer, resendAll)));
+            Assert.Single(Dialogs.Confirm(() => UI.Click(viewer, resendAll)));
             Assert.Equal(2, Outbox().Length);
         }
 
@@ -210,8 +212,8 @@ namespace SynoRio.Tests
                         Form viewer = OpenLog(edition);
                         var grid = UI.Find<DataGridView>(viewer, "DGV");
 
-                        Confirm(() => UI.Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(6, 0)));
-                        WaitFor(() => grid.Visible);
+                        Dialogs.Confirm(() => UI.Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(6, 0)));
+                        UI.WaitFor(() => grid.Visible);
 
                         string status = password == "pw" ? sent : refusals[provider];
                         Assert.Equal(status, TestDb.Scalar("SELECT SMSStatus FROM SMSLog"));
@@ -255,17 +257,6 @@ namespace SynoRio.Tests
             return File.Exists("sms_outbox.txt") ? File.ReadAllLines("sms_outbox.txt") : new string[0];
         }
 
-        static void WaitFor(Func<bool> done)
-        {
-            var until = DateTime.Now.AddSeconds(15);
-            while (!done() && DateTime.Now < until)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            Assert.True(done(), "timed out");
-        }
-
         /// <summary>
         /// Sets (or with null removes) an appSetting of this test process. Mono builds
         /// ConfigurationManager.AppSettings afresh from its loaded configuration at each read, so the
@@ -278,35 +269,6 @@ namespace SynoRio.Tests
             var config = (Configuration)system.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(system);
             config.AppSettings.Settings.Remove(key);
             if (value != null) config.AppSettings.Settings.Add(key, value);
-        }
-
-        /// <summary>Answers OK on the program's own dialogs (DLG_Confirm, DLG_Confirm_EN, FRMSMSEntry), typing text into the entry's box first; returns their type names.</summary>
-        static List<string> Confirm(Action action, string typed = null)
-        {
-            return AnswerDialogs(action, "BTN_OK", typed);
-        }
-
-        static List<string> Cancel(Action action, string typed = null)
-        {
-            return AnswerDialogs(action, "button2", typed);
-        }
-
-        static List<string> AnswerDialogs(Action action, string button, string typed)
-        {
-            var shown = new List<string>();
-            var timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                if (dialog == null) return;
-                shown.Add(dialog.GetType().Name);
-                if (typed != null) UI.Type(dialog, "textBox4", typed);
-                UI.Click(dialog, dialog is DLG_Confirm || dialog is DLG_Confirm_EN ? "BTN_OK" : button);
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return shown;
         }
 
         /// <summary>
@@ -338,7 +300,7 @@ namespace SynoRio.Tests
                 SetAppSetting("GateWaySMSUrl", address + "/api/sendsms.php");
                 try
                 {
-                    WaitFor(() => { try { new TcpClient("127.0.0.1", port).Close(); return true; } catch (SocketException) { return false; } });
+                    UI.WaitFor(() => { try { new TcpClient("127.0.0.1", port).Close(); return true; } catch (SocketException) { return false; } });
                 }
                 catch
                 {

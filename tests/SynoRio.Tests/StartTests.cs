@@ -135,7 +135,7 @@ namespace SynoRio.Tests
                 var shown = Dialogs.Answer(DialogResult.Cancel, () =>
                 {
                     splash = Start();
-                    WaitFor(() => asked != null);
+                    UI.WaitFor(() => asked != null);
                     Pump(1000);
                 });
                 Assert.Equal(address.AbsolutePath, asked);
@@ -172,7 +172,7 @@ namespace SynoRio.Tests
         {
             var splash = UI.Show(new FRMSplash());
             // The licence check runs on a worker; a timer shows its panel once a second.
-            WaitFor(() => Panel(splash, "PNL_Activation").Visible || Panel(splash, "PNL_DB_CONN_ERROR").Visible);
+            UI.WaitFor(() => Panel(splash, "PNL_Activation").Visible || Panel(splash, "PNL_DB_CONN_ERROR").Visible);
             return splash;
         }
 
@@ -210,17 +210,6 @@ namespace SynoRio.Tests
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
-        }
-
-        static void WaitFor(Func<bool> done)
-        {
-            var until = DateTime.Now.AddSeconds(15);
-            while (!done() && DateTime.Now < until)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-            Assert.True(done(), "timed out");
         }
     }
 }

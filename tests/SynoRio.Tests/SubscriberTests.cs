@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using MobileCenters;
 using MobileCenters.BOL;
@@ -94,7 +93,7 @@ namespace SynoRio.Tests
                 // A purchase date that is no date: the code's message, nothing stored.
                 Fill(form, "Mona", "0555000111", "2024-13-45");
                 UI.Click(form, "btnSave");
-                Assert.StartsWith("you must enter valid date", ((ErrorProvider)form.GetType().GetField("VLD_Date", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).GetError(UI.Find<Control>(form, "TB_Purchase_Date")));
+                Assert.StartsWith("you must enter valid date", UI.Mark(form, "VLD_Date", "TB_Purchase_Date"));
                 Assert.Equal(1L, TestDb.Scalar("select count(*) from Customers"));
 
                 // The mobile number of a walk-in customer: that customer becomes the subscriber.
@@ -111,16 +110,6 @@ namespace SynoRio.Tests
 
     public class SubscribersReportTests
     {
-        static long Subscriber(string name, string expiry, int remaining)
-        {
-            return new Customer
-            {
-                CustomerName = name, CustomerMobileNumber = "05" + name.Length + remaining, IsSubscriber = 1, NumberOfVisiting = 5,
-                NumberOfRemainderVisiting = remaining, PurchaseDate = DateWrapper.GetAddedDays(expiry, -365), ExpiryDate = expiry,
-                address = "", Email = ""
-            }.insertSubscriber();
-        }
-
         static void Visit(long subscriber, string date, bool done)
         {
             new BusinessObjectsLayer.SubscriberVisits { SubID = subscriber, VisitDate = date, VisitStatus = done }.insert();
@@ -139,10 +128,10 @@ namespace SynoRio.Tests
         {
             TestDb.Fresh();
             string today = DateWrapper.GetCurrentDate(), inThreeDays = DateWrapper.GetAddedDays(today, 3);
-            Subscriber("Expired", DateWrapper.GetAddedDays(today, -1), 2);
-            long noVisits = Subscriber("NoVisits", DateWrapper.GetAddedDays(today, 30), 0);
-            long active = Subscriber("Active", DateWrapper.GetAddedDays(today, 30), 3);
-            Subscriber("EndsToday", today, 1);
+            TestDb.Subscriber("Expired", DateWrapper.GetAddedDays(today, -1), 2);
+            long noVisits = TestDb.Subscriber("NoVisits", DateWrapper.GetAddedDays(today, 30), 0);
+            long active = TestDb.Subscriber("Active", DateWrapper.GetAddedDays(today, 30), 3);
+            TestDb.Subscriber("EndsToday", today, 1);
             Visit(active, inThreeDays, false);
             Visit(noVisits, inThreeDays, false);
             Visit(noVisits, inThreeDays, true);

@@ -11,7 +11,7 @@ namespace SynoRio.Tests
 {
     /// <summary>
     /// What the update and search tests share: a shop's database, receipts made through the
-    /// new-receipt screens, answering the program's dialogs, and printing a screen's page on a Bitmap.
+    /// new-receipt screens, and printing a screen's page on a Bitmap.
     /// </summary>
     static class UpdateReceiptDesk
     {
@@ -41,11 +41,11 @@ namespace SynoRio.Tests
             Form f = UI.Show(ar ? (Form)new FRMNewReceipt() : new FRMNewReceipt_EN());
             try
             {
-                Enter(f, "TB_IMEI", imei);
-                Enter(f, "TB_Customer_mobile_number", mobile);
-                Enter(f, "TB_Customer_Name", name);
-                Enter(f, "DDL_DEVICE_BRAND", "Nokia");
-                Enter(f, "TB_Device_Model", "3310");
+                UI.Enter(f, "TB_IMEI", imei);
+                UI.Enter(f, "TB_Customer_mobile_number", mobile);
+                UI.Enter(f, "TB_Customer_Name", name);
+                UI.Enter(f, "DDL_DEVICE_BRAND", "Nokia");
+                UI.Enter(f, "TB_Device_Model", "3310");
                 UI.Find<ComboBox>(f, "DDL_Complaint_Name").SelectedIndex = 0;
                 UI.Click(f, "Btn_Add_Complaint");
                 UI.Find<CheckedListBox>(f, "CKLB_Device_Accessories").SetItemChecked(1, true);
@@ -57,85 +57,11 @@ namespace SynoRio.Tests
             return TestDb.Scalar("select max(INVID) from Invoices").ToString();
         }
 
-        /// <summary>Moves the focus into the control (so the one left gets its Leave) and types.</summary>
-        public static void Enter(Form f, string name, string text)
-        {
-            UI.Find<Control>(f, name).Focus();
-            Application.DoEvents();
-            if (text.Length > 0) UI.Type(f, name, text);
-        }
-
         public static void Pick(Form f, string combo, string item)
         {
             var c = UI.Find<ComboBox>(f, combo);
             c.SelectedIndex = c.FindStringExact(item);
             Application.DoEvents();
-        }
-
-        public static string Status(Form f)
-        {
-            return ((ToolStripStatusLabel)f.GetType().GetField("TS_Receipt_Status", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Text;
-        }
-
-        /// <summary>The error text a screen's validation extender shows beside a control.</summary>
-        public static string Mark(Form f, string extender, string control)
-        {
-            var vld = f.GetType().GetField(extender, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-            var marks = (ErrorProvider)vld.GetType().GetField("marks", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(vld);
-            return marks == null ? "" : marks.GetError(UI.Find<Control>(f, control));
-        }
-
-        /// <summary>The error a screen's plain ErrorProvider shows beside a control.</summary>
-        public static string Error(Form f, string provider, string control)
-        {
-            var p = (ErrorProvider)f.GetType().GetField(provider, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-            return p.GetError(UI.Find<Control>(f, control));
-        }
-
-        /// <summary>
-        /// Runs the action answering each modal box it opens in turn: true presses OK (or closes a
-        /// message box), false presses Cancel; a box past the answers given is answered with OK.
-        /// Returns what each box said (a dialog's message, or a form's type name).
-        /// </summary>
-        public static List<string> Answer(Action action, params bool[] answers)
-        {
-            var shown = new List<string>();
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (!f.Modal || !f.Visible) continue;
-                    bool ok = shown.Count >= answers.Length || answers[shown.Count];
-                    var message = f.Controls["LBL_Message"];
-                    shown.Add(message != null ? message.Text
-                        : f.GetType().Name == "MessageBoxForm" ? "box" : f.GetType().Name);
-                    var button = f.Controls[ok ? "BTN_OK" : "BTN_Cancel"] as Button;
-                    if (button != null) button.PerformClick();
-                    else { f.DialogResult = ok ? DialogResult.OK : DialogResult.Cancel; f.Close(); }
-                    break;
-                }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return shown;
-        }
-
-        /// <summary>Runs the action; the first modal form of type T it opens is handed to handle.</summary>
-        public static void OnModal<T>(Action<T> handle, Action action) where T : Form
-        {
-            bool done = false;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                if (done) return;
-                foreach (Form f in Application.OpenForms)
-                    if (f is T && f.Modal && f.Visible) { done = true; handle((T)f); break; }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
         }
 
         /// <summary>
@@ -163,14 +89,6 @@ namespace SynoRio.Tests
                 for (int y = 0; y < page.Height; y += 2)
                     if (page.GetPixel(x, y).ToArgb() != Color.White.ToArgb()) n++;
             return n;
-        }
-
-        public static bool Same(Bitmap a, Bitmap b)
-        {
-            for (int x = 0; x < a.Width; x++)
-                for (int y = 0; y < a.Height; y++)
-                    if (a.GetPixel(x, y) != b.GetPixel(x, y)) return false;
-            return true;
         }
     }
 
@@ -242,8 +160,8 @@ namespace SynoRio.Tests
                 Assert.True(UI.Find<RadioButton>(f, "RBHardware").Checked);
                 Repair(f, "TB_RepairCost");
                 Assert.Equal("180", UI.Find<TextBox>(f, "TB_Total_After_Discount").Text);
-                Assert.Empty(UpdateReceiptDesk.Answer(() => UI.Click(f, "BTN_Save")));
-                Assert.Equal("تم حفظ التعديلات  على الوصل رقم :" + number, UpdateReceiptDesk.Status(f));
+                Assert.Empty(Dialogs.Confirm(() => UI.Click(f, "BTN_Save")));
+                Assert.Equal("تم حفظ التعديلات  على الوصل رقم :" + number, UI.Status(f, "TS_Receipt_Status"));
                 AssertRepairSaved(number);
             }
             finally { f.Close(); }
@@ -262,8 +180,8 @@ namespace SynoRio.Tests
                 Assert.True(UI.Find<RadioButton>(f, "RBHardware").Checked);
                 Repair(f, "TB_ReeciptOverAllPrice");
                 Assert.Equal("180", UI.Find<TextBox>(f, "TB_Total_After_Discount").Text);
-                Assert.Empty(UpdateReceiptDesk.Answer(() => UI.Click(f, "BTN_Save")));
-                Assert.Equal("Changes saved successfully for invoice number :" + number, UpdateReceiptDesk.Status(f));
+                Assert.Empty(Dialogs.Confirm(() => UI.Click(f, "BTN_Save")));
+                Assert.Equal("Changes saved successfully for invoice number :" + number, UI.Status(f, "TS_Receipt_Status"));
                 AssertRepairSaved(number);
             }
             finally { f.Close(); }
@@ -275,17 +193,17 @@ namespace SynoRio.Tests
             Repair(f, costBox);
             UI.Type(f, "TB_Repair_Date", "");
             UI.Click(f, "BTN_Save");
-            Assert.Equal(noRepairDate, UpdateReceiptDesk.Error(f, "EV_No_Complaints", "TB_Repair_Date"));
+            Assert.Equal(noRepairDate, UI.Mark(f, "EV_No_Complaints", "TB_Repair_Date"));
 
             UI.Type(f, "TB_Repair_Date", DateWrapper.GetCurrentDate());
             UI.Type(f, "TB_Delever_Date", "2024-13-45");
             UI.Click(f, "BTN_Save");
-            Assert.Equal(badDate, UpdateReceiptDesk.Error(f, "VLD_Repair_Date", "TB_Delever_Date"));
+            Assert.Equal(badDate, UI.Mark(f, "VLD_Repair_Date", "TB_Delever_Date"));
 
             UI.Type(f, "TB_Delever_Date", DateWrapper.GetCurrentDate());
             UI.Type(f, "TB_Discount", "150");
             UI.Click(f, "BTN_Save");
-            Assert.Equal(badDiscount, UpdateReceiptDesk.Mark(f, "VLD_Repair_informaton", "TB_Discount"));
+            Assert.Equal(badDiscount, UI.Mark(f, "VLD_Repair_informaton", "TB_Discount"));
 
             Assert.Equal("0", Col("RepairState", number));
             Assert.Equal("", Col("DeliveryDate", number));
@@ -331,13 +249,13 @@ namespace SynoRio.Tests
                 var f = Load(number);
                 try
                 {
-                    UpdateReceiptDesk.Answer(() => UI.Click(f, "BTN_SAVE_AND_PRINT"));   // no printer here: the code says so
+                    Dialogs.Confirm(() => UI.Click(f, "BTN_SAVE_AND_PRINT"));   // no printer here: the code says so
                     pages.Add(UpdateReceiptDesk.PrintPage(f));
                 }
                 finally { f.Close(); }
             }
             Assert.True(UpdateReceiptDesk.Inked(pages[0]) > 1000);
-            Assert.False(UpdateReceiptDesk.Same(pages[0], pages[1]));
+            Assert.False(Pages.Same(pages[0], pages[1]));
         }
 
         [Fact]
@@ -365,7 +283,7 @@ namespace SynoRio.Tests
                 try
                 {
                     UI.Type(f, "TB_Notes", "call first");
-                    UpdateReceiptDesk.OnModal<FRMS_AR.FRMSMSEntry>(d =>
+                    Dialogs.OnModal<FRMS_AR.FRMSMSEntry>(d =>
                     {
                         UI.Type(d, "textBox4", "Come tomorrow");
                         UI.Click(d, "BTN_OK");
@@ -388,7 +306,7 @@ namespace SynoRio.Tests
                 var f = Load(salem);
                 try
                 {
-                    UpdateReceiptDesk.OnModal<FrmCustomers_EN>(list =>
+                    Dialogs.OnModal<FrmCustomers_EN>(list =>
                     {
                         var customers = UI.Find<DataGridView>(list, "DGV_Customers");
                         int row = 0;
@@ -420,14 +338,14 @@ namespace SynoRio.Tests
                 var f = Load(number);
                 try
                 {
-                    UpdateReceiptDesk.OnModal<Form>(s =>
+                    Dialogs.OnModal<Form>(s =>
                     {
                         Assert.Equal(selector, s.GetType().Name);
                         UI.Type(s, "textBox1", "LCD");
                         UI.Raise(UI.Find<DataGridView>(s, "DGV_Parts"), "OnCellClick", new DataGridViewCellEventArgs(0, 0));
                     }, () => UI.Click(f, "themeButton1"));
                     Assert.Equal("120", UI.Find<TextBox>(f, "TB_Parts_Cost_Price").Text);
-                    UpdateReceiptDesk.Answer(() => UI.Click(f, "BTN_Save"));
+                    Dialogs.Confirm(() => UI.Click(f, "BTN_Save"));
                     Assert.Equal("4", Qty("LCD"));
                     Assert.Equal(Id("Parts", "PID", "PartName = 'LCD'"), TestDb.Scalar("select Part_Id from Invoice_Parts where Invoice_Id = " + number).ToString());
                 }
@@ -439,7 +357,7 @@ namespace SynoRio.Tests
                     UI.Find<ListBox>(f, "CKLB_Device_Used_Parts").SelectedIndex = 0;
                     UI.Click(f, "themeButton3");
                     Assert.Equal("0", UI.Find<TextBox>(f, "TB_Parts_Cost_Price").Text);
-                    UpdateReceiptDesk.Answer(() => UI.Click(f, "BTN_Save"));
+                    Dialogs.Confirm(() => UI.Click(f, "BTN_Save"));
                     Assert.Equal("5", Qty("LCD"));
                     Assert.Equal("0", TestDb.Scalar("select count(*) from Invoice_Parts where Invoice_Id = " + number).ToString());
                 }
@@ -497,12 +415,12 @@ namespace SynoRio.Tests
             try
             {
                 Assert.Equal("تحت الضمان", UI.Find<Label>(f, "lblGuranteeStatus").Text);
-                UpdateReceiptDesk.OnModal<FRMS_AR.FRMVoidGurantee>(d =>
+                Dialogs.OnModal<FRMS_AR.FRMVoidGurantee>(d =>
                 {
                     UI.Type(d, "TB_Reason", "Opened by another shop");
                     UI.Click(d, "BTN_OK");
                 }, () => UI.Click(f, "btnCancelReasonGurantee"));
-                UpdateReceiptDesk.Answer(() => UI.Click(f, "BTN_Save"));
+                Dialogs.Confirm(() => UI.Click(f, "BTN_Save"));
                 Assert.Equal("Opened by another shop", TestDb.Scalar("select notes from Inventory").ToString());
                 Assert.Equal("", TestDb.Scalar("select GuranteeGranted from Inventory").ToString());
             }
@@ -513,7 +431,7 @@ namespace SynoRio.Tests
             {
                 Assert.Equal("تم الإلغاء", UI.Find<Label>(f, "lblGuranteeStatus").Text);
                 string reason = null;
-                UpdateReceiptDesk.OnModal<FRMS_AR.FRMVoidGurantee>(d => { reason = UI.Find<TextBox>(d, "TB_Reason").Text; d.Close(); },
+                Dialogs.OnModal<FRMS_AR.FRMVoidGurantee>(d => { reason = UI.Find<TextBox>(d, "TB_Reason").Text; d.Close(); },
                     () => UI.Click(f, "btnCancelReasonGurantee"));
                 Assert.Equal("Opened by another shop", reason);
             }

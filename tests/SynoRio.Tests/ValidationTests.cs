@@ -13,14 +13,6 @@ namespace SynoRio.Tests
             return (ValidationExtender)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
-        // The text the extender shows beside the control (its WinForms ErrorProvider), "" when none.
-        static string ErrorOf(Form form, string extender, string control)
-        {
-            var marks = (System.Windows.Forms.ErrorProvider)typeof(ValidationExtender).GetField("marks", BindingFlags.NonPublic | BindingFlags.Instance)
-                .GetValue(Extender(form, extender));
-            return marks == null ? "" : marks.GetError(UI.Find<Control>(form, control));
-        }
-
         [Fact]
         public void AccessoriesScreenMarksAnEmptyRequiredStateFieldAndClearRemovesTheMark()
         {
@@ -31,15 +23,15 @@ namespace SynoRio.Tests
                 UI.Type(form, "TB_StatusName", "Waiting for parts");
                 UI.Click(form, "BTN_Save");
 
-                Assert.Equal("required field", ErrorOf(form, "VLD_CASES", "TB_Status_Desc"));
-                Assert.Equal("", ErrorOf(form, "VLD_CASES", "TB_StatusName"));
+                Assert.Equal("required field", UI.Mark(form, "VLD_CASES", "TB_Status_Desc"));
+                Assert.Equal("", UI.Mark(form, "VLD_CASES", "TB_StatusName"));
                 Assert.Equal(0L, TestDb.Scalar("select count(*) from Device_State where CaseName='Waiting for parts'"));
 
                 UI.Click(form, "BTN_CLEAR_FIELDS");
-                Assert.Equal("", ErrorOf(form, "VLD_CASES", "TB_Status_Desc"));
+                Assert.Equal("", UI.Mark(form, "VLD_CASES", "TB_Status_Desc"));
                 // Cleared, the screen leaves its extender disabled: the empty required fields pass.
                 Assert.True(Extender(form, "VLD_CASES").Validate());
-                Assert.Equal("", ErrorOf(form, "VLD_CASES", "TB_StatusName"));
+                Assert.Equal("", UI.Mark(form, "VLD_CASES", "TB_StatusName"));
             }
             finally { form.Close(); }
         }
@@ -55,31 +47,31 @@ namespace SynoRio.Tests
                 UI.Type(form, "TB_Discount", "12a");
                 // The designer leaves the repair rules disabled; the screen enables them to save a repaired state.
                 Assert.True(repair.Validate());
-                Assert.Equal("", ErrorOf(form, "VLD_Repair_informaton", "TB_Discount"));
+                Assert.Equal("", UI.Mark(form, "VLD_Repair_informaton", "TB_Discount"));
 
                 repair.Enabled = true;
                 UI.Type(form, "TB_RepairCost", "");
                 Assert.False(repair.Validate());
-                Assert.Equal("يجب ادخال تكلفة الصيانه", ErrorOf(form, "VLD_Repair_informaton", "TB_RepairCost"));
-                Assert.Equal("يجب ادخال قيمه رقميه", ErrorOf(form, "VLD_Repair_informaton", "TB_Discount"));
+                Assert.Equal("يجب ادخال تكلفة الصيانه", UI.Mark(form, "VLD_Repair_informaton", "TB_RepairCost"));
+                Assert.Equal("يجب ادخال قيمه رقميه", UI.Mark(form, "VLD_Repair_informaton", "TB_Discount"));
 
                 UI.Type(form, "TB_RepairCost", "150");
                 UI.Type(form, "TB_Discount", "101");
                 repair.Validate();
-                Assert.Equal("", ErrorOf(form, "VLD_Repair_informaton", "TB_RepairCost"));
-                Assert.Equal("يجب ان تكون نسبة الخصم بين 0 و 100", ErrorOf(form, "VLD_Repair_informaton", "TB_Discount"));
+                Assert.Equal("", UI.Mark(form, "VLD_Repair_informaton", "TB_RepairCost"));
+                Assert.Equal("يجب ان تكون نسبة الخصم بين 0 و 100", UI.Mark(form, "VLD_Repair_informaton", "TB_Discount"));
 
                 UI.Type(form, "TB_Discount", "100");
                 repair.Validate();
-                Assert.Equal("", ErrorOf(form, "VLD_Repair_informaton", "TB_Discount"));
+                Assert.Equal("", UI.Mark(form, "VLD_Repair_informaton", "TB_Discount"));
 
                 UI.Type(form, "TB_Discount", "-1");
                 repair.Validate();
-                Assert.Equal("يجب ان تكون نسبة الخصم بين 0 و 100", ErrorOf(form, "VLD_Repair_informaton", "TB_Discount"));
-                Assert.Equal("يجب اختيار المصلح", ErrorOf(form, "VLD_Repair_informaton", "DDL_Tech_Name"));
+                Assert.Equal("يجب ان تكون نسبة الخصم بين 0 و 100", UI.Mark(form, "VLD_Repair_informaton", "TB_Discount"));
+                Assert.Equal("يجب اختيار المصلح", UI.Mark(form, "VLD_Repair_informaton", "DDL_Tech_Name"));
                 repair.ClearErrors();
-                Assert.Equal("", ErrorOf(form, "VLD_Repair_informaton", "TB_Discount"));
-                Assert.Equal("", ErrorOf(form, "VLD_Repair_informaton", "DDL_Tech_Name"));
+                Assert.Equal("", UI.Mark(form, "VLD_Repair_informaton", "TB_Discount"));
+                Assert.Equal("", UI.Mark(form, "VLD_Repair_informaton", "DDL_Tech_Name"));
             }
             finally { form.Close(); }
         }

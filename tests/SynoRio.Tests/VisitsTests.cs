@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using MobileCenters;
-using MobileCenters.BOL;
 using SynoRio.FRMS_AR;
 using Xunit;
 
@@ -10,46 +9,15 @@ namespace SynoRio.Tests
 {
     public class VisitsTests
     {
-        static long Subscriber(string expiry, int remaining)
-        {
-            return new Customer
-            {
-                CustomerName = "Sara", CustomerMobileNumber = "0533334444", IsSubscriber = 1, NumberOfVisiting = 5,
-                NumberOfRemainderVisiting = remaining, PurchaseDate = DateWrapper.GetAddedDays(expiry, -365), ExpiryDate = expiry,
-                address = "", Email = ""
-            }.insertSubscriber();
-        }
-
         static long Remaining(long id)
         {
             return (long)TestDb.Scalar("select cast(NumberOfRemainderVisiting as int) from Customers where CID=" + id);
         }
 
-        /// <summary>Runs the action, answers each DLG_Confirm_EN it opens with its OK or Cancel button, and returns the messages.</summary>
-        static List<string> Confirm(bool ok, Action action)
-        {
-            var shown = new List<string>();
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (!f.Modal || !(f is DLG_Confirm_EN)) continue;
-                    shown.Add(f.Controls["LBL_Message"].Text);
-                    ((Button)f.Controls[ok ? "BTN_OK" : "BTN_Cancel"]).PerformClick();
-                    break;
-                }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return shown;
-        }
-
         static List<string> ClickCell(DataGridView grid, int column, bool ok = true)
         {
             grid.Refresh(); // the status and delete cells are filled when the grid paints
-            return Confirm(ok, () => UI.Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(column, 0)));
+            return Dialogs.Confirm(() => UI.Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(column, 0)), ok);
         }
 
         static FrmSubscribersVisits_EN Open(long id, out DataGridView grid)
@@ -70,7 +38,7 @@ namespace SynoRio.Tests
         {
             TestDb.Fresh();
             string today = DateWrapper.GetCurrentDate();
-            long id = Subscriber(DateWrapper.GetAddedDays(today, 30), 1);
+            long id = TestDb.Subscriber("Sara", DateWrapper.GetAddedDays(today, 30), 1);
             DataGridView grid;
             using (var form = Open(id, out grid))
             {
@@ -110,7 +78,7 @@ namespace SynoRio.Tests
             foreach (var c in cases)
             {
                 TestDb.Run("AppDB.mdb", "delete from Customers; delete from SubscriberVisits;");
-                long id = Subscriber(c.Item1, c.Item2);
+                long id = TestDb.Subscriber("Sara", c.Item1, c.Item2);
                 DataGridView grid;
                 using (var form = Open(id, out grid))
                 {
