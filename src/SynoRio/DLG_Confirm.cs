@@ -17,19 +17,28 @@ namespace SynoRio
             public result res = result.cancel;
         }
 
-        private ResultClass res;
         private Label LBL_Message;
         private Button BTN_OK;
-        private Button BTN_Cancel;
+        protected Button BTN_Cancel;
 
         public DLG_Confirm(string title, string message, ResultClass res)
+            : this(title, message, ok => res.res = ok ? result.ok : result.cancel, "موافق", "إلغاء", true)
         {
-            this.res = res;
-            res.res = result.cancel;
+        }
+
+        /// <summary>
+        /// The dialog of both editions: answer(false) at once, answer(true) when OK is pressed.
+        /// </summary>
+        protected DLG_Confirm(string title, string message, Action<bool> answer, string okText, string cancelText, bool rightToLeft)
+        {
+            answer(false);
 
             this.Text = title;
-            this.RightToLeft = RightToLeft.Yes;
-            this.RightToLeftLayout = true;
+            if (rightToLeft)
+            {
+                this.RightToLeft = RightToLeft.Yes;
+                this.RightToLeftLayout = true;
+            }
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.StartPosition = FormStartPosition.CenterParent;
             this.MaximizeBox = false;
@@ -46,17 +55,17 @@ namespace SynoRio
 
             BTN_OK = new Button();
             BTN_OK.Name = "BTN_OK";
-            BTN_OK.Text = "موافق";
+            BTN_OK.Text = okText;
             BTN_OK.Location = new Point(12, 108);
             BTN_OK.Size = new Size(100, 30);
-            BTN_OK.Click += (sender, e) => { this.res.res = result.ok; Close(); };
+            BTN_OK.Click += (sender, e) => { answer(true); Close(); };
 
             BTN_Cancel = new Button();
             BTN_Cancel.Name = "BTN_Cancel";
-            BTN_Cancel.Text = "إلغاء";
+            BTN_Cancel.Text = cancelText;
             BTN_Cancel.Location = new Point(118, 108);
             BTN_Cancel.Size = new Size(100, 30);
-            BTN_Cancel.Click += (sender, e) => { this.res.res = result.cancel; Close(); };
+            BTN_Cancel.Click += (sender, e) => { answer(false); Close(); };
 
             this.Controls.Add(LBL_Message);
             this.Controls.Add(BTN_OK);
