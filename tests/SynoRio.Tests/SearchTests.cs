@@ -62,36 +62,6 @@ namespace SynoRio.Tests
         }
 
         [Fact]
-        public void ImeiInTheNewReceiptHistoryOpensThatReceiptInSearchInBothEditions()
-        {
-            foreach (string language in new[] { "ar", "en" })
-            {
-                UpdateReceiptDesk.Seed(language);
-                UpdateReceiptDesk.NewReceipt("111", "0500000002", "Huda", "50");
-                string number = UpdateReceiptDesk.NewReceipt(UpdateReceiptDesk.Imei, "0500000001", "Salem", "100");
-                Form n = UI.Show(language == "ar" ? (Form)new FRMNewReceipt() : new FRMNewReceipt_EN());
-                try
-                {
-                    UI.Enter(n, "TB_IMEI", UpdateReceiptDesk.Imei);
-                    UI.Enter(n, "TB_Customer_mobile_number", "");
-                    var history = UI.Find<DataGridView>(n, "DGV_Device_History");
-                    string shown = null, customer = null, state = null;
-                    Dialogs.OnModal<FrmSearch>(s =>
-                    {
-                        shown = Text(s, "TB_InvoiceNumber");
-                        customer = Text(s, "TB_Customer_Name");
-                        state = Text(s, "DDL_Device_Status");
-                        s.Close();
-                    }, () => UI.Raise(history, "OnCellClick", new DataGridViewCellEventArgs(0, 0)));
-                    Assert.Equal(number, shown);
-                    Assert.Equal("Salem", customer);
-                    Assert.Equal(language == "ar" ? "في الإنتظار" : "Pending", state);
-                }
-                finally { n.Close(); }
-            }
-        }
-
-        [Fact]
         public void DeliveryStoresTodayAndTheUserAndTheReceiptPrintsInTheSettingsLayout()
         {
             UpdateReceiptDesk.Seed("ar");

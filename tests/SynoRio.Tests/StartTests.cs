@@ -149,23 +149,29 @@ namespace SynoRio.Tests
         {
             TestDb.Fresh();
             var splash = Start();
-            // The login panel is behind the licence panel, which refuses here: this is what its
-            // button (buttonOK) runs with a right and a wrong password.
+            // The login panel is behind the licence panel, which refuses here: the test fills it
+            // and presses its OK button, with a wrong password and then a right one.
             Assert.False(Panel(splash, "PNL_UserCredinitial").Visible);
-            Assert.Equal("", User.isUser(new User { User_Name = "admin", User_Password = "wrong" }).Trim());
-            var user = new User { User_Name = "admin", User_Password = "admin" };
-            Utils.User_Permissions = User.isUser(user);
-            Assert.Equal("ALL", Utils.User_Permissions);
-            Utils.Current_UserName = user.User_Name;
-            splash.Hide();
-            Utils.SplashForm = splash;
+            Login(splash, "admin", "wrong");
+            Assert.Equal("إسم المستخدم أو كلمة المرور خاطئه الرجاء ادخال بيانات صحيحة", UI.Find<Label>(splash, "LBL_InvalidUser").Text);
 
-            var main = UI.Show(new FRMMain());
-            Assert.Equal("المستخدم : admin", main.Controls.OfType<StatusStrip>().Single().Items["LBL_User"].Text);
-            Assert.All(UI.Find<FlowLayoutPanel>(main, "PNL_Items").Controls.Cast<Control>(), b => Assert.True(b.Enabled));
-            main.Close();
+            Dialogs.OnModal<FRMMain>(main =>
+            {
+                Assert.False(splash.Visible);
+                Assert.Equal("المستخدم : admin", main.Controls.OfType<StatusStrip>().Single().Items["LBL_User"].Text);
+                Assert.All(UI.Find<FlowLayoutPanel>(main, "PNL_Items").Controls.Cast<Control>(), b => Assert.True(b.Enabled));
+                main.Close();
+            }, () => Login(splash, "admin", "admin"));
+            Assert.Equal("ALL", Utils.User_Permissions);
             Assert.True(splash.Visible);
             splash.Close();
+        }
+
+        static void Login(FRMSplash splash, string name, string password)
+        {
+            UI.Type(splash, "TB_NAME", name);
+            UI.Type(splash, "TB_Pass", password);
+            UI.Click(splash, "buttonOK");
         }
 
         static FRMSplash Start()

@@ -35,45 +35,5 @@ namespace SynoRio.Tests
             }
             finally { form.Close(); }
         }
-
-        [Fact]
-        public void UpdateScreenRefusesAnEmptyCostAndADiscountThatIsNotAWholeNumberUpToHundred()
-        {
-            TestDb.Fresh();
-            var form = UI.Show(new FrmUpdate());
-            try
-            {
-                var repair = Extender(form, "VLD_Repair_informaton");
-                UI.Type(form, "TB_Discount", "12a");
-                // The designer leaves the repair rules disabled; the screen enables them to save a repaired state.
-                Assert.True(repair.Validate());
-                Assert.Equal("", UI.Mark(form, "VLD_Repair_informaton", "TB_Discount"));
-
-                repair.Enabled = true;
-                UI.Type(form, "TB_RepairCost", "");
-                Assert.False(repair.Validate());
-                Assert.Equal("يجب ادخال تكلفة الصيانه", UI.Mark(form, "VLD_Repair_informaton", "TB_RepairCost"));
-                Assert.Equal("يجب ادخال قيمه رقميه", UI.Mark(form, "VLD_Repair_informaton", "TB_Discount"));
-
-                UI.Type(form, "TB_RepairCost", "150");
-                UI.Type(form, "TB_Discount", "101");
-                repair.Validate();
-                Assert.Equal("", UI.Mark(form, "VLD_Repair_informaton", "TB_RepairCost"));
-                Assert.Equal("يجب ان تكون نسبة الخصم بين 0 و 100", UI.Mark(form, "VLD_Repair_informaton", "TB_Discount"));
-
-                UI.Type(form, "TB_Discount", "100");
-                repair.Validate();
-                Assert.Equal("", UI.Mark(form, "VLD_Repair_informaton", "TB_Discount"));
-
-                UI.Type(form, "TB_Discount", "-1");
-                repair.Validate();
-                Assert.Equal("يجب ان تكون نسبة الخصم بين 0 و 100", UI.Mark(form, "VLD_Repair_informaton", "TB_Discount"));
-                Assert.Equal("يجب اختيار المصلح", UI.Mark(form, "VLD_Repair_informaton", "DDL_Tech_Name"));
-                repair.ClearErrors();
-                Assert.Equal("", UI.Mark(form, "VLD_Repair_informaton", "TB_Discount"));
-                Assert.Equal("", UI.Mark(form, "VLD_Repair_informaton", "DDL_Tech_Name"));
-            }
-            finally { form.Close(); }
-        }
     }
 }

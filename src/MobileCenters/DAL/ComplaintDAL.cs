@@ -116,7 +116,7 @@ namespace MobileCenters.DAL
         }
 
         /// <summary>
-        /// Adds two leading grid columns: "edit" as a Bitmap at index 0 and "delete" as an Image at
+        /// Adds two leading grid columns: "edit" as bytes at index 0 and "delete" as an Image at
         /// index 1, ahead of the table columns.
         /// </summary>
         internal DataTable getEditable()
@@ -134,7 +134,7 @@ namespace MobileCenters.DAL
             DataTable dt = ds.Tables[0];
 
             DataColumn dcc = new DataColumn("edit");
-            dcc.DataType = typeof(System.Drawing.Bitmap);             
+            dcc.DataType = System.Type.GetType("System.Byte[]");             
 
             dt.Columns.Add(dcc);
             // "edit" goes to 0 before "delete" takes 1, so edit stays first.

@@ -72,7 +72,7 @@ namespace MobileCenters.DAL
             adapter.Fill(dataset);
             DataTable currentTable = dataset.Tables[0];
             DataColumn add = new DataColumn("add");
-            add.DataType = typeof(System.Drawing.Bitmap);
+            add.DataType = System.Type.GetType("System.Byte[]");
             currentTable.Columns.Add(add);
             add.SetOrdinal(0);
             
@@ -141,12 +141,12 @@ namespace MobileCenters.DAL
             adapter.Fill(dataset);
             DataTable currentTable = dataset.Tables[0];
             DataColumn edit = new DataColumn("edit");
-            edit.DataType = typeof(System.Drawing.Bitmap);
+            edit.DataType = System.Type.GetType("System.Byte[]");
             currentTable.Columns.Add(edit);
             edit.SetOrdinal(0);
 
             DataColumn del = new DataColumn("delete");
-            // Here delete is typed as an Image, whereas edit and the manufacturer grid use Bitmap.
+            // Here delete is typed as an Image, whereas edit and the manufacturer grid use Byte[].
             del.DataType = typeof(System.Drawing.Image);
             currentTable.Columns.Add(del);
             del.SetOrdinal(1);

@@ -85,12 +85,12 @@ namespace MobileCenters.DAL
             adapter.Fill(dataset);
             DataTable currentTable = dataset.Tables[0];
             DataColumn edit = new DataColumn("edit");
-            edit.DataType = typeof(System.Drawing.Bitmap);
+            edit.DataType = System.Type.GetType("System.Byte[]");
             currentTable.Columns.Add(edit);
             edit.SetOrdinal(0);
 
             DataColumn del = new DataColumn("delete");
-            del.DataType = typeof(System.Drawing.Bitmap);
+            del.DataType = System.Type.GetType("System.Byte[]");
             currentTable.Columns.Add(del);
             del.SetOrdinal(1);
             return currentTable;
