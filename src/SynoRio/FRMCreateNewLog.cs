@@ -34,7 +34,7 @@ namespace SynoRio
                 {
                     TB_Subscriber_Name.Text = customer.CustomerName;
                     CustomerID = customer.CutomerID;
-                    this.TS_Receipt_Status.Text = "";
+                    this.TS_Status.Text = "";
                 }
             }
             else

@@ -44,7 +44,7 @@ namespace SynoRio
 
                 TB_Subscriber_Name.Text = customer.CustomerName;
                 CustomerID = customer.CutomerID;
-                TS_Receipt_Status.Text = "";
+                TS_Status.Text = "";
 
             }else{
                 CustomerID = -1;

@@ -23,10 +23,12 @@ namespace SynoRio
         private static string balance = "";
 
         /// <summary>
-        /// Kept hidden for the whole run: its SendSMSAsync sends through the provider the settings
-        /// choose and updates the message's SMSLog row when the sending completes.
+        /// Kept hidden for the whole run, one per edition: its SendSMSAsync sends through the
+        /// provider the settings choose and updates the message's SMSLog row, in that edition's
+        /// status texts, when the sending completes.
         /// </summary>
         private static FRMSMSLogViewer smsSender;
+        private static FRMSMSLogViewer_EN smsSenderEN;
 
         private bool ar = Configration.language.Equals("ar");
         private FlowLayoutPanel PNL_Items;
@@ -195,9 +197,19 @@ namespace SynoRio
             log.Customer_Number = number;
             log.LogDate = DateWrapper.GetCurrentDate();
             log.SMSText = text;
-            log.SMSStatus = "جار الإرسال";
+            bool arabic = Configration.language.Equals("ar");
+            log.SMSStatus = arabic ? "جار الإرسال" : "Sending";
             long logID = log.insert();
 
+            if (!arabic)
+            {
+                if (smsSenderEN == null)
+                {
+                    smsSenderEN = new FRMSMSLogViewer_EN();
+                }
+                smsSenderEN.SendSMSAsync(number, text, name, logID.ToString());
+                return;
+            }
             if (smsSender == null)
             {
                 smsSender = new FRMSMSLogViewer();

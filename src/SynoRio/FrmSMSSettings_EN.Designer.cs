@@ -261,6 +261,7 @@ namespace SynoRio
             this.DGV_REPAIR_STATUS.TabIndex = 93;
             this.DGV_REPAIR_STATUS.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DGV_REPAIR_STATUS_CellClick);
             this.DGV_REPAIR_STATUS.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.DGV_REPAIR_STATUS_CellPainting);
+            this.DGV_REPAIR_STATUS.CellFormatting += MobileCenters.Utils.ShowNullValueForEmptyCell;
             // 
             // groupBox9
             // 

@@ -41,6 +41,9 @@ namespace SynoRio.Tests
 
                 EnterSubscriber(form, "NO-SUCH-CARD");
                 Assert.Equal(unknownMessage, UI.Status(form, "TS_Status"));
+                EnterSubscriber(form, "CARD-9");
+                Assert.Equal("", UI.Status(form, "TS_Status"));
+                EnterSubscriber(form, "NO-SUCH-CARD");
                 UI.Type(form, "TB_TechName", "Omar");
                 UI.Type(form, "TB_CALL_DETAILS", "Another call");
                 UI.Click(form, "BTN_Save");

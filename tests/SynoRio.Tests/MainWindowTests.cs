@@ -117,6 +117,12 @@ namespace SynoRio.Tests
                 }
                 var balance = main.Controls.OfType<StatusStrip>().Single().Items["LBL_Balance"];
                 Assert.Equal("رصيد الرسائل : 99", balance.Text);
+
+                // The English edition logs in its own log's status texts, so its log counts the message as sent.
+                Configration.language = "en";
+                try { FRMMain.SendSMSAsync("0551234567", "Ready", "Omar"); }
+                finally { Configration.language = "ar"; }
+                UI.WaitFor(() => "Delivered Successfully".Equals(TestDb.Scalar("select SMSStatus from SMSLog where Customer_Name='Omar'")));
             }
         }
 

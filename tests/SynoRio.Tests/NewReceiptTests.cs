@@ -266,12 +266,12 @@ namespace SynoRio.Tests
                 UI.Find<ComboBox>(f, "DDL_DEVICE_BRAND").SelectedIndex = 1;
                 UI.Find<ComboBox>(f, "DDL_Complaint_Name").SelectedIndex = 0;
                 UI.Click(f, "Btn_Add_Complaint");
-                UI.Type(f, "TB_RepairCost", "80");
+                UI.Type(f, "TB_RepairCost", "70");
                 Dialogs.OnModal<Form>(s => PickPart(s, "LCD"), () => UI.Click(f, "button1"));
-                // 80 repair + 120 parts = 200, plus 15 % VAT = 230.
-                Assert.Equal("230", UI.Find<Control>(f, "tbOverAllCost").Text);
+                // 70 repair + 120 parts = 190, plus 15 % VAT = 218.5: the computed (disabled) box is not checked as a whole number.
+                Assert.Equal("218.5", UI.Find<Control>(f, "tbOverAllCost").Text);
                 Assert.Equal(new[] { "DLG_Confirm" }, Dialogs.Answer(DialogResult.Cancel, () => UI.Click(f, "BTN_Save")));
-                Assert.Equal("80|120|0|230", TestDb.Scalar("select cast(RepairCost as int)||'|'||cast(PartsCost as int)||'|'||ifnull(discount, 0)||'|'||cast(totalAfterDiscount as int) from Invoices").ToString());
+                Assert.Equal("70|120|0|218.5", TestDb.Scalar("select cast(RepairCost as int)||'|'||cast(PartsCost as int)||'|'||ifnull(discount, 0)||'|'||totalAfterDiscount from Invoices").ToString());
             }
             finally { f.Close(); Utils.enableCalculateVAT = false; }
         }

@@ -15,9 +15,11 @@ namespace SynoRio.Tests
     {
         public static IEnumerable<object[]> TypesAndLanguages()
         {
+            // Type 2 takes type 1's layout, and the form on an invoice (8) has one layout for both languages.
             for (int type = 1; type <= 8; type++)
                 foreach (string language in new[] { "ar", "en" })
-                    yield return new object[] { type, language };
+                    if (type != 2 && !(type == 8 && language == "en"))
+                        yield return new object[] { type, language };
         }
 
         /// <summary>A receipt as the new-receipt screen hands it to the printer.</summary>
@@ -76,10 +78,8 @@ namespace SynoRio.Tests
         public void EachReceiptTypeDrawsTheReceiptsOwnNumberAndCustomer(int type, string language)
         {
             TestDb.Fresh();
-            // Type 8 fills a pre-printed form at the positions of its settings file (19 entries; entry 16's x is the font size).
-            var positions = new List<string>();
-            for (int i = 0; i < 19; i++) positions.Add(i == 16 ? "{\"x\":10,\"y\":0}" : "{\"x\":600,\"y\":" + (40 + 30 * i) + "}");
-            File.WriteAllText("print_settings_invoice_1.txt", "[" + string.Join(",", positions) + "]");
+            // Type 8 fills a pre-printed form at the positions of the settings file shipped beside the program.
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "print_settings_invoice_1.txt"), "print_settings_invoice_1.txt");
             TestDb.Run("AppDB.mdb", "update Settings set PCPT=" + type);
             Utils.LoadSettings();   // receiptType and what goes with it, as the splash loads them
             Configration.language = language;

@@ -95,6 +95,7 @@ namespace SynoRio.Tests
             var form = UI.Show(new FrmSMSSettings_EN());
             FillCredentials(form);
             var grid = UI.Find<DataGridView>(form, "DGV_REPAIR_STATUS");
+            Assert.IsType<DataGridViewImageColumn>(grid.Columns[0]);   // "Edit SMS Text" shows its picture
 
             Dialogs.OnModal<FRMS_AR.FRMSMSEntry>(d => { UI.Type(d, "textBox4", "Your device is ready"); UI.Click(d, "BTN_OK"); },
                 () => UI.Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(0, 0)));

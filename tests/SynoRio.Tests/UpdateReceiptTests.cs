@@ -378,12 +378,17 @@ namespace SynoRio.Tests
         public void TotalTakesTheDiscountAndAddsTheVatBothOnThePriceBeforeDiscount()
         {
             UpdateReceiptDesk.Seed("ar");
-            var f = Load(UpdateReceiptDesk.NewReceipt(UpdateReceiptDesk.Imei, "0500000001", "Salem", "100"));
+            string number = UpdateReceiptDesk.NewReceipt(UpdateReceiptDesk.Imei, "0500000001", "Salem", "100");
+            var f = Load(number);
             try
             {
                 // Arabic screen: repair plus parts, the VAT only when the settings turn it on.
                 Utils.enableCalculateVAT = true;
+                Repair(f, "TB_RepairCost");   // a repaired state: saving checks the repair information
                 Assert.Equal("157.5", Total(f, "100", "50", "10", "15"));
+                // The computed (disabled) total is not checked as a whole number: the receipt is saved.
+                Dialogs.Confirm(() => UI.Click(f, "BTN_Save"));
+                Assert.Equal("157.5", Col("totalAfterDiscount", number));
                 Assert.Equal("165", Total(f, "100", "50", "", "10"));   // an empty discount counts as 0
                 Utils.enableCalculateVAT = false;
                 Assert.Equal("135", Total(f, "100", "50", "10", "15"));

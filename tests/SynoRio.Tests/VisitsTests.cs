@@ -33,6 +33,14 @@ namespace SynoRio.Tests
             UI.Click(form, "themeButton2");
         }
 
+        /// <summary>After each rebind: the screen's headers and hidden columns, and the delete column shown as a picture.</summary>
+        static void AssertColumnsSetUp(DataGridView grid)
+        {
+            Assert.Equal("Visit Status", grid.Columns["status"].HeaderText);
+            Assert.False(grid.Columns["VID"].Visible);
+            Assert.IsType<DataGridViewImageColumn>(grid.Columns["delete"]);
+        }
+
         [Fact]
         public void VisitMarkedDoneLowersRemainingVisitsWithTheLastVisitWarningUndoingGivesItBackAndDeleteRemovesIt()
         {
@@ -45,6 +53,7 @@ namespace SynoRio.Tests
                 Assert.Equal("Sara", UI.Find<Label>(form, "LBLSubscriberName").Text);
                 AddVisit(form, today);
                 Assert.Equal(1, grid.Rows.Count);
+                AssertColumnsSetUp(grid);
                 Assert.Equal(0L, TestDb.Scalar("select count(*) from SubscriberVisits where VisitStatus=1"));
                 Assert.Equal(1, Remaining(id));
 
@@ -59,6 +68,7 @@ namespace SynoRio.Tests
 
                 Assert.Equal(new[] { "Are you sure you want to delete this visit ?" }, ClickCell(grid, 1));
                 Assert.Equal(0, grid.Rows.Count);
+                AssertColumnsSetUp(grid);
                 Assert.Equal(0L, TestDb.Scalar("select count(*) from SubscriberVisits"));
             }
         }

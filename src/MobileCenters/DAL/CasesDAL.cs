@@ -147,9 +147,8 @@ namespace MobileCenters.DAL
             DataTable dt = ds.Tables[0];
 
             DataColumn dcc = new DataColumn("edit");
-            // An Image column, unlike the Bitmap ones in getDetailsList, so the grid can hold
-            // a picture here.
-            dcc.DataType = typeof(System.Drawing.Image);
+            // A Bitmap column, as in getDetailsList, so the grid can hold a picture here.
+            dcc.DataType = typeof(System.Drawing.Bitmap);
 
             DataColumn dcd = new DataColumn("smsStatus");
             dcd.DataType = typeof(System.Boolean);

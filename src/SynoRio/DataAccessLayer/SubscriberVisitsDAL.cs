@@ -65,7 +65,7 @@ namespace SynoRio.DataAccessLayer
             edit.SetOrdinal(0);
 
             DataColumn del = new DataColumn("delete");
-            del.DataType = typeof(Image);
+            del.DataType = typeof(Bitmap);
             currentTable.Columns.Add(del);
             del.SetOrdinal(1);
             return currentTable;

@@ -118,6 +118,7 @@ namespace SynoRio.FRMS_AR
             // The grid is rebuilt from storage so the new row shows and gets set up on its next
             // paint.
             DGV_Sub_Visits.DataSource = new SubscriberVisits("0", SubID).getList();
+            setProperties();
 
         }
 
@@ -204,6 +205,7 @@ namespace SynoRio.FRMS_AR
                     visitDelete.delete();
                     // Rebinding drops the deleted row and repaints the remaining rows.
                     DGV_Sub_Visits.DataSource = new SubscriberVisits("0", SubID).getList();
+                    setProperties();
                 }
 
             }

@@ -138,7 +138,8 @@ namespace PureComponents.EntrySet.Extenders.ValidationExtender
             bool valid = true;
             foreach (KeyValuePair<Control, Validator> pair in validators)
             {
-                string error = Check(pair.Key.Text, pair.Value);
+                // A disabled control is not checked, as in WinForms' own validation.
+                string error = pair.Key.Enabled ? Check(pair.Key.Text, pair.Value) : null;
                 Mark(pair.Key, error ?? "");
                 if (error != null)
                     valid = false;
