@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Drawing.Imaging;
-using System.Drawing.Printing;
 using System.IO;
 using System.Reflection;
 using MobileCenters;
@@ -36,18 +34,13 @@ namespace SynoRio.Tests
             return rec;
         }
 
-        /// <summary>Runs the screen's PrintPage handler on a blank page-sized bitmap (type 8: A4 as Mono prints it); returns the page as PNG text.</summary>
+        /// <summary>The screen's printed page as PNG text.</summary>
         static string Draw(System.Windows.Forms.Form screen)
         {
-            var size = Utils.receiptType == 8 ? new Size(595, 842) : new Size(850, 1100);
-            using (var bitmap = new Bitmap(size.Width, size.Height))
-            using (var g = Graphics.FromImage(bitmap))
+            using (var page = UpdateReceiptDesk.PrintPage(screen))
             using (var png = new MemoryStream())
             {
-                g.Clear(Color.White);
-                var args = new PrintPageEventArgs(g, new Rectangle(50, 50, 750, 1000), new Rectangle(Point.Empty, size), null);
-                screen.GetType().GetMethod("printDocument1_PrintPage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { screen, args });
-                bitmap.Save(png, ImageFormat.Png);
+                page.Save(png, ImageFormat.Png);
                 return Convert.ToBase64String(png.ToArray());
             }
         }

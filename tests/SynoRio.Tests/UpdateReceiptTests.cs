@@ -67,11 +67,12 @@ namespace SynoRio.Tests
         /// <summary>
         /// Runs the screen's print handler (its printDocument1's PrintPage) on a Bitmap, as the
         /// printer would; no printer exists here, so PrintDocument.Print itself can't run.
+        /// Type 8 fills an A4 form: 595 x 842, A4 in the units Mono prints in.
         /// </summary>
         public static Bitmap PrintPage(Form f)
         {
             var doc = (PrintDocument)f.GetType().GetField("printDocument1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-            var page = new Bitmap(850, 1100);
+            var page = Utils.receiptType == 8 ? new Bitmap(595, 842) : new Bitmap(850, 1100);
             using (var g = Graphics.FromImage(page))
             {
                 g.Clear(Color.White);
