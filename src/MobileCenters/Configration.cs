@@ -96,8 +96,8 @@ namespace MobileCenters
             {
                 FileStream fs1 = File.Create("DB_CONNECTION");
                 StreamWriter sr = new StreamWriter(fs1);
-                // WriteLine appends a line terminator after the path. LoadConnectionString returns
-                // the file text unchanged.
+                // WriteLine appends a line terminator after the path. LoadConnectionString strips
+                // trailing line terminators when reading.
                 sr.WriteLine(p);
                 sr.Flush();
                 sr.Close();
@@ -114,7 +114,7 @@ namespace MobileCenters
         {
             try
             {
-                return File.ReadAllText("DB_CONNECTION");
+                return File.ReadAllText("DB_CONNECTION").TrimEnd('\r', '\n');
             }
             catch {}
             return null;
