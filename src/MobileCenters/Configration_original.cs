@@ -761,10 +761,11 @@ namespace MobileCenters
                     return;
                 }
             }
-            // Both fonts use notesPosition.x as their point size. When the settings file is
-            // absent, that is the default PrintConfig value, 0.
-            System.Drawing.Font printFontBold = new System.Drawing.Font("Arial", notesPosition.x, System.Drawing.FontStyle.Bold);
-            System.Drawing.Font printFontRegular = new System.Drawing.Font("Arial", notesPosition.x, System.Drawing.FontStyle.Regular);
+            // Both fonts use notesPosition.x as their point size. When it is not positive, as when
+            // the settings file is absent, the system default font size is used instead.
+            float printFontSize = notesPosition.x > 0 ? notesPosition.x : System.Drawing.SystemFonts.DefaultFont.Size;
+            System.Drawing.Font printFontBold = new System.Drawing.Font("Arial", printFontSize, System.Drawing.FontStyle.Bold);
+            System.Drawing.Font printFontRegular = new System.Drawing.Font("Arial", printFontSize, System.Drawing.FontStyle.Regular);
 
             // A missing device is replaced with an empty Device, so the brand and model fields
             // print blank instead of failing.
