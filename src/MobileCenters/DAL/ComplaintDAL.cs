@@ -112,6 +112,7 @@ namespace MobileCenters.DAL
                 result.StatusDesc = dt["statusDesc"].ToString();
                 result.IsUnderInspectionFee = Utils.getBoolFromInt(dt["IsUnderInspectionFee"]);               
             }
+            dt.Close();
             return result;
         }
 
