@@ -175,7 +175,7 @@ namespace MobileCenters.DAL
         {
             DataSet dataset = new DataSet();
             OleDbConnection oConn =     Configration.getConnection();
-            string queryStr = "Select *  from ( Inventory Inner Join InventoryModels on  Inventory.ModelID = InventoryModels.ModelID) Inner Join Manufacture on Manufacture.ID = InventoryModels.ManufactureID Where ( Inventory.EntryDate between ? and ? ) ";
+            string queryStr = "Select *  from ( Inventory Inner Join InventoryModels on  Inventory.ModelID = InventoryModels.ModelID) Inner Join Manufacture on Manufacture.ID = InventoryModels.ManufactureID Where ( Inventory.EntryDate >= ? and DateValue(Inventory.EntryDate) <= ? ) ";
 
             // A ModelID of -1 means all models, and the filter and its parameter are then both
             // left out.
