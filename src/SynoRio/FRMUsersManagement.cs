@@ -279,14 +279,15 @@ namespace SynoRio
                 }
                 else
                 {
-                    currentUser.Id = long.Parse(DGV_Users.Rows[e.RowIndex].Cells[2].Value.ToString());
+                    var userToDelete = new MobileCenters.BOL.User();
+                    userToDelete.Id = long.Parse(DGV_Users.Rows[e.RowIndex].Cells[2].Value.ToString());
                     if (DGV_Users.Rows[e.RowIndex].Cells[6].Value is int)
                     {
-                        currentUser.TechID = long.Parse(DGV_Users.Rows[e.RowIndex].Cells[6].Value.ToString());
+                        userToDelete.TechID = long.Parse(DGV_Users.Rows[e.RowIndex].Cells[6].Value.ToString());
                     }
                     else
                     {
-                        currentUser.TechID = 0;
+                        userToDelete.TechID = 0;
                     }
 
 
@@ -299,13 +300,13 @@ namespace SynoRio
                     cf.ShowDialog();
                     if (res.res.Equals(DLG_Confirm.result.ok))
                     {
-                        if (currentUser.TechID > 0)
+                        if (userToDelete.TechID > 0)
                         {
                             var technician = new Technician();
-                            technician.Tid = currentUser.TechID;
+                            technician.Tid = userToDelete.TechID;
                             technician.delete();
                         }
-                        currentUser.delete();
+                        userToDelete.delete();
 
                         fillDGV();
                         currentUser = new MobileCenters.BOL.User();
