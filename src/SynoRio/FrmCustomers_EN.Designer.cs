@@ -101,7 +101,7 @@ namespace SynoRio
             this.PNL_Aditional_Info.Controls.Add(this.DGV_Customers);
             this.PNL_Aditional_Info.Location = new System.Drawing.Point(12, 144);
             this.PNL_Aditional_Info.Name = "PNL_Aditional_Info";
-            this.PNL_Aditional_Info.Size = new System.Drawing.Size(705, 371);
+            this.PNL_Aditional_Info.Size = new System.Drawing.Size(705, 186);
             this.PNL_Aditional_Info.Style = "WLM";
             this.PNL_Aditional_Info.TabIndex = 72;
             // 
