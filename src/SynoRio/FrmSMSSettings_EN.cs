@@ -267,6 +267,7 @@ namespace SynoRio
                     {
                         LBL_BALANCE.Visible = false;
                         MessageBox.Show(errorval);
+                        return false;
                     }
                     else if (!string.IsNullOrEmpty(resultval))
                     {
@@ -302,6 +303,7 @@ namespace SynoRio
                     {
                         LBL_BALANCE.Visible = false;
                         MessageBox.Show("Invalid user name or password");
+                        return false;
                     }
                     else
                     {
