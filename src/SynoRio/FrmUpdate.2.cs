@@ -60,7 +60,7 @@ namespace SynoRio
 
                         // The subscriber default discount only applies when this date check passes
                         // and visits remain.
-                        if (MobileCenters.DateWrapper.LessThan(StoredCustomer.ExpiryDate, MobileCenters.DateWrapper.GetCurrentDate()))
+                        if (!MobileCenters.DateWrapper.LessThan(StoredCustomer.ExpiryDate, MobileCenters.DateWrapper.GetCurrentDate()))
                         {
                             if (StoredCustomer.NumberOfRemainderVisiting > 0)
                             {
@@ -178,15 +178,12 @@ namespace SynoRio
                     }
 
 
-                    // This only ever checks boxes. An item not on the receipt keeps whatever check
-                    // state it already had.
+                    // Each box is checked only if its item is on the receipt, and unchecked
+                    // otherwise.
                     for (int i = 0; i < CKLB_Device_Accessories.Items.Count; i++)
                     {
                         long id = ((BusinessObjectsLayer.Accessory)CKLB_Device_Accessories.Items[i]).AccessoryID;
-                        if (storedReceipt.Accessories.Contains(id))
-                        {
-                            CKLB_Device_Accessories.SetItemChecked(i, true);
-                        }
+                        CKLB_Device_Accessories.SetItemChecked(i, storedReceipt.Accessories.Contains(id));
                     }
                     RB_UnderGurantee.Checked = storedReceipt.isGuranteed;
                     CHK_CallBeforeRepair.Checked = storedReceipt.CallBeforeRepair;
@@ -313,6 +310,8 @@ namespace SynoRio
                         // An existing part is updated, so any edits made in the description or
                         // cost boxes are saved with it.
                         p = (MobileCenters.BOL.Part)DDL_Part_Name.SelectedItem;
+                        p.PartDesc = TB_Part_Desc.Text;
+                        p.Cost = float.Parse(TB_PartCost.Text);
                         p.update();
                     }
 
