@@ -579,9 +579,8 @@ namespace SynoRio
         receipt.PartsCost = float.Parse(TB_Parts_Cost_Price.Text);
         receipt.C_Used_Parts1 = MobileCenters.Utils.usedParts;
 
-        // DDL_Device_Status must have a selection here, otherwise the cast on a null SelectedItem
-        // throws.
-        receipt.RepairState = ((MobileCenters.BOL.Case)DDL_Device_Status.SelectedItem).CaseID;
+        // With no status selected, the receipt keeps its stored status.
+        receipt.RepairState = DDL_Device_Status.SelectedItem != null ? ((MobileCenters.BOL.Case)DDL_Device_Status.SelectedItem).CaseID : storedReceipt.RepairState;
         // avoidGuranteeReason is non-null only after a reason has been set on the form. clearUI
         // resets it to null.
         if (this.avoidGuranteeReason != null)
