@@ -41,8 +41,8 @@ namespace SynoRio
 					this.TB_Email.Text = this.StoredCustomer.Email;
 					this.TB_Discount.Text = this.storedReceipt.Discount.ToString();
 					// The default discount applies only to a subscriber with visits left whose
-					// expiry date compares as less than today's date by DateWrapper.LessThan.
-					if (this.StoredCustomer.IsSubscriber == 1 && DateWrapper.LessThan(this.StoredCustomer.ExpiryDate, DateWrapper.GetCurrentDate()) && this.StoredCustomer.NumberOfRemainderVisiting > 0)
+					// expiry date is not before today's date by DateWrapper.LessThan.
+					if (this.StoredCustomer.IsSubscriber == 1 && !DateWrapper.LessThan(this.StoredCustomer.ExpiryDate, DateWrapper.GetCurrentDate()) && this.StoredCustomer.NumberOfRemainderVisiting > 0)
 					{
 						// A subscriber's receipt that already has a state, a cost, a total or a
 						// parts cost keeps its stored discount; only a receipt with all four still
