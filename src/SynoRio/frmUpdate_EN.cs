@@ -582,9 +582,9 @@ namespace SynoRio
                 rec.RepairCost = float.Parse(TB_ReeciptOverAllPrice.Text);
                 rec.PartsCost = float.Parse(TB_Parts_Cost_Price.Text);
                 rec.C_Used_Parts1 = MobileCenters.Utils.usedParts;
-                // Throws if no status is selected. The save button's check lets a save through
-                // with no status, as long as the dates are valid.
-                rec.RepairState = ((MobileCenters.BOL.Case)DDL_Device_Status.SelectedItem).CaseID;
+                // With no status selected the stored status is kept. The save button's check lets
+                // a save through with no status, as long as the dates are valid.
+                rec.RepairState = DDL_Device_Status.SelectedItem != null ? ((MobileCenters.BOL.Case)DDL_Device_Status.SelectedItem).CaseID : storedReceipt.RepairState;
                 if ((MobileCenters.BOL.Technician)DDL_Tester_Name.SelectedItem != null)
                 {
                     rec.TesterID = (int)((MobileCenters.BOL.Technician)DDL_Tester_Name.SelectedItem).Tid;
