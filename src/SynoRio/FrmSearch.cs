@@ -405,10 +405,7 @@ namespace SynoRio
                         long accessoryID = ((Accessory)CKLB_Device_Accessories.Items[i]).AccessoryID;
                         // Only accessories listed on this screen can be ticked; an accessory ID on
                         // the receipt that is not among the loaded items is skipped.
-                        if (storedReceipt.Accessories.Contains(accessoryID))
-                        {
-                            CKLB_Device_Accessories.SetItemChecked(i, true);
-                        }
+                        CKLB_Device_Accessories.SetItemChecked(i, storedReceipt.Accessories.Contains(accessoryID));
                     }
                     // The form's own list and Utils.usedParts refer to the same list object after
                     // this line, so clearing Utils.usedParts in clearUI also empties UsedParts

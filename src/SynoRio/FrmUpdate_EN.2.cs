@@ -122,10 +122,7 @@ namespace SynoRio
 					for (int i = 0; i < this.CKLB_Device_Accessories.Items.Count; i++)
 					{
 						long accessoryID = ((Accessory)this.CKLB_Device_Accessories.Items[i]).AccessoryID;
-						if (this.storedReceipt.Accessories.Contains(accessoryID))
-						{
-							this.CKLB_Device_Accessories.SetItemChecked(i, true);
-						}
+						this.CKLB_Device_Accessories.SetItemChecked(i, this.storedReceipt.Accessories.Contains(accessoryID));
 					}
 					this.CHK_CallBeforeRepair.Checked = this.storedReceipt.CallBeforeRepair;
 					this.CHK_PayOnDelivary.Checked = this.storedReceipt.PaymentOnDelivary;
