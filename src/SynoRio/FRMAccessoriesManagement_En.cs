@@ -206,16 +206,17 @@ namespace SynoRio
             }
             else if ((e.ColumnIndex == 1) && (e.RowIndex != -1))
             {
-                // The ID is set before asking for confirmation, so a cancelled delete still leaves
-                // it on currentCase. The other fields and the mode are unchanged.
-                this.currentCase.CaseID = long.Parse(this.DGV_REPAIR_STATUS.Rows[e.RowIndex].Cells[2].Value.ToString());
+                // The row to delete is held apart from currentCase, so a cancelled delete leaves
+                // the status being edited, its fields and the mode unchanged.
+                Case caseToDelete = new Case();
+                caseToDelete.CaseID = long.Parse(this.DGV_REPAIR_STATUS.Rows[e.RowIndex].Cells[2].Value.ToString());
                 DLG_Confirm_EN.ResultClass argResultClass = new DLG_Confirm_EN.ResultClass();
                 DLG_Confirm_EN confirm_en = new DLG_Confirm_EN("Are You Sure You Want To Delete This Status", "Deleting Status Will Delete All Its Data ", argResultClass);
                 confirm_en.ShowDialog();
                 // Only an OK result deletes. Closing the dialog any other way keeps the record.
                 if (argResultClass.res.Equals(DLG_Confirm_EN.result.ok))
                 {
-                    this.currentCase.delete();
+                    caseToDelete.delete();
                     this.fillCasesDGV();
                     // Starts from a fresh object so the deleted record's ID is not carried into
                     // the next insert.
@@ -260,13 +261,14 @@ namespace SynoRio
             }
             else if((e.ColumnIndex==1)&&(e.RowIndex!=-1))
             {
-                currentAccessory.AccessoryID = long.Parse(DGV_Accessries.Rows[e.RowIndex].Cells[2].Value.ToString());
+                Accessory accessoryToDelete = new Accessory();
+                accessoryToDelete.AccessoryID = long.Parse(DGV_Accessries.Rows[e.RowIndex].Cells[2].Value.ToString());
                 DLG_Confirm_EN.ResultClass argResultClass = new DLG_Confirm_EN.ResultClass();
                 DLG_Confirm_EN confirm_en = new DLG_Confirm_EN("Are You Sure You Want To Delete This Accessory", "Deleting Accessory Will Delete All Its Data", argResultClass);
                 confirm_en.ShowDialog();
                 if (argResultClass.res.Equals(DLG_Confirm_EN.result.ok))
                 {
-                    this.currentAccessory.delete();
+                    accessoryToDelete.delete();
                     this.fillAccessorisDGV();
                     this.currentAccessory = new Accessory();
                     this.clearBoxes(this.groupBox2);
