@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using MobileCenters;
 using MobileCenters.BOL;
@@ -48,8 +49,13 @@ namespace SynoRio.Tests
                 Assert.Equal("pw1", UI.Find<TextBox>(form, "TB_Password").Text);
                 UI.Find<RadioButton>(form, "RB_Admin").Checked = true;
                 UI.Type(form, "TB_Email", "sami@shop.example");
+                // Another user's delete, cancelled on the way, changes neither user.
+                TestDb.Run("AppDB.mdb", "insert into Users (User_Name, User_Email, User_Password, TechID, Permissions) values ('huda', 'huda@example.com', 'pw2', 0, 'ALL')");
+                form.GetType().GetMethod("fillDGV", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                Dialogs.Confirm(() => AdminScreens.ClickCell(form, 1, "huda"), false);
                 UI.Click(form, "BTN_Save");
                 Assert.Equal("ALL|sami@shop.example", TestDb.Scalar("select Permissions||'|'||User_Email from Users where User_Name='sami'"));
+                Assert.Equal("huda@example.com", TestDb.Scalar("select User_Email from Users where User_Name='huda'"));
                 AdminScreens.ClickCell(form, 0, "sami");
                 Assert.True(UI.Find<RadioButton>(form, "RB_Admin").Checked);
                 Assert.True(UI.Find<RadioButton>(form, "RB_Tech").Checked);
@@ -57,7 +63,7 @@ namespace SynoRio.Tests
                 // Delete, confirmed: the user and the technician made for it go.
                 var shown = Dialogs.Confirm(() => AdminScreens.ClickCell(form, 1, "sami"));
                 Assert.Equal(new[] { "حذف  المستخدم سيؤدي الى حذف جميع بياناته " }, shown);
-                Assert.Equal("admin", TestDb.Scalar("select group_concat(User_Name) from Users"));
+                Assert.Equal("admin,huda", TestDb.Scalar("select group_concat(User_Name) from Users"));
                 Assert.Equal(0L, TestDb.Scalar("select count(*) from technicians"));
             }
             finally { form.Close(); Utils.User_Permissions = ""; }
@@ -109,6 +115,7 @@ namespace SynoRio.Tests
                 AdminScreens.ClickCell(form, 0, "Charger", "DGV_Accessries");
                 Assert.Equal("Charger", UI.Find<TextBox>(form, "TB_Part_Name").Text);
                 UI.Type(form, "TB_Part_Name", "Car charger");
+                Dialogs.Confirm(() => AdminScreens.ClickCell(form, 1, "Cover", "DGV_Accessries"), false);   // a delete of another, cancelled
                 UI.Click(form, "BTN_Save");
                 Assert.Equal("Cover,Car charger", TestDb.Scalar("select group_concat(Accessory_Name) from Accessories"));
 

@@ -137,6 +137,8 @@ namespace SynoRio.Tests
                 UI.Find<ComboBox>(form, "DDL_SMS_Providers").SelectedIndex = 0;
                 Assert.Equal(new[] { com.mobilywebservices.www.SMSIntegration.WrongCredentialsStatus },
                     Dialogs.Answer(DialogResult.OK, () => UI.Click(form, "button1")));
+                // Refused credentials are not kept.
+                Assert.Equal("pw", TestDb.Scalar("SELECT SMSPassword FROM Settings WHERE ID=1"));
             }
         }
 

@@ -86,7 +86,7 @@ namespace SynoRio.Tests
             splash = Start();
             Assert.True(Panel(splash, "PNL_Activation").Visible);
             Assert.Equal("Other shop", Utils.SynoRioName);
-            Assert.Equal(other, Configration.dbPath.Trim());
+            Assert.Equal(other, Configration.dbPath);
             splash.Close();
         }
 

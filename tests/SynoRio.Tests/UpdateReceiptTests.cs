@@ -323,6 +323,32 @@ namespace SynoRio.Tests
             }
         }
 
+        [Fact]
+        public void AReceiptLoadedAfterAnotherTicksOnlyItsOwnAccessoriesAndGivesAnActiveSubscriberTheDefaultDiscountInBothEditions()
+        {
+            foreach (string language in new[] { "ar", "en" })
+            {
+                UpdateReceiptDesk.Seed(language);
+                string salem = UpdateReceiptDesk.NewReceipt(UpdateReceiptDesk.Imei, "0500000001", "Salem", "100");
+                string huda = UpdateReceiptDesk.NewReceipt("111", "0500000002", "Huda", "100");
+                long subscriber = TestDb.Subscriber("Huda", DateWrapper.GetAddedDays(DateWrapper.GetCurrentDate(), 30), 3);
+                // Huda's receipt: a subscriber's, with no cost yet and no accessories.
+                TestDb.Run("AppDB.mdb", "update Invoices set CustomerID = " + subscriber + ", RepairCost = 0, totalAfterDiscount = 0 where INVID = " + huda + ";" +
+                    "delete from Invoice_Accessories where Inv_Id = " + huda);
+                var f = Load(salem);
+                try
+                {
+                    var accessories = UI.Find<CheckedListBox>(f, "CKLB_Device_Accessories");
+                    Assert.Single(accessories.CheckedItems);
+                    UI.Type(f, "TB_InvoiceNumber", huda);
+                    UI.Click(f, "BTN_Search");
+                    Assert.Empty(accessories.CheckedItems);
+                    Assert.Equal("15", UI.Find<TextBox>(f, "TB_Discount").Text);
+                }
+                finally { f.Close(); }
+            }
+        }
+
         static string Qty(string part)
         {
             return TestDb.Scalar("select QTY from Parts where PartName = '" + part + "'").ToString();
