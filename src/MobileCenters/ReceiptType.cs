@@ -1,10 +1,9 @@
 namespace MobileCenters
 {
     /// <summary>
-    /// Codes of Utils.receiptType (the Settings PCPT value) that the search screen names. The
-    /// receipt screens test the same numbers: 5 prints PrintA7Invoce, 6 PrintWithoutHeader, 7 the
-    /// two A4 pages without header (the delivery slip is PrintDelevaryWithoutHeader), 8
-    /// PrintForm1OnInvoice in portrait.
+    /// The named codes of Utils.receiptType (the Settings PCPT value) that the receipt and search
+    /// screens test: 5 prints PrintA7Invoce, 6 PrintWithoutHeader, 7 the two A4 pages without
+    /// header (the delivery slip is PrintDelevaryWithoutHeader), 8 PrintForm1OnInvoice in portrait.
     /// </summary>
     static class ReceiptType
     {

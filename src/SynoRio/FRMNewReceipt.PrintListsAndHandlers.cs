@@ -256,14 +256,14 @@ namespace SynoRio
                 }
 
                
-            }else if (Utils.receiptType.Equals(5)){
+            }else if (Utils.receiptType.Equals(ReceiptType.A7_A6_INSTERED_TYPE)){
                 Configration.PrintA7Invoce(g, recToPrint, customerToPrint, deviceToPrint);
             }
-            else if (Utils.receiptType.Equals(6))
+            else if (Utils.receiptType.Equals(ReceiptType.A4_INSTERED_D_TYPE))
             {
                 Configration.PrintWithoutHeader(g, recToPrint, customerToPrint, deviceToPrint);
             }
-            else if (Utils.receiptType.Equals(7))
+            else if (Utils.receiptType.Equals(ReceiptType.A4_INSTERED_DEL_TYPE))
             {
                 if(pageNumber==1)
                 Configration.PrintA4ReceiptWithoutHeader(g, recToPrint, customerToPrint, deviceToPrint);
@@ -272,7 +272,7 @@ namespace SynoRio
                     Configration.PrintA4SynoRioReceiptWithoutHeader(g, recToPrint, customerToPrint, deviceToPrint);
                 }
             }
-            else if (Utils.receiptType.Equals(8))
+            else if (Utils.receiptType.Equals(ReceiptType.A4_INSTERED_PORTRAIT_TYPE))
             {
                 Configration.PrintForm1OnInvoice(g, recToPrint, customerToPrint, deviceToPrint);
             }

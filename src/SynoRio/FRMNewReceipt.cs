@@ -554,7 +554,7 @@ namespace SynoRio
                         pageNumber = 1;//allways starts by 1
                         // Type 8 is forced to portrait. Landscape is never switched back here, so
                         // the setting stays portrait for later prints made by this form.
-                        if (MobileCenters .Utils .receiptType .Equals (8)){
+                        if (MobileCenters .Utils .receiptType .Equals (MobileCenters.ReceiptType.A4_INSTERED_PORTRAIT_TYPE)){
                             printDocument1.DefaultPageSettings.Landscape = false;
                         }
                         printDocument1.Print();
@@ -564,7 +564,7 @@ namespace SynoRio
                             pageNumber = 2;
                             printDocument1.Print();
                         }
-                        else if (MobileCenters.Utils.receiptType.Equals(7))  {
+                        else if (MobileCenters.Utils.receiptType.Equals(MobileCenters.ReceiptType.A4_INSTERED_DEL_TYPE))  {
                             pageNumber = 2;
                             printDocument1.Print();
                         }

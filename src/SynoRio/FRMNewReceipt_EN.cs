@@ -571,7 +571,7 @@ namespace SynoRio
                             pageNumber = 2;
                             printDocument1.Print();
                         }
-                        else if (Utils.receiptType.Equals(7))
+                        else if (Utils.receiptType.Equals(ReceiptType.A4_INSTERED_DEL_TYPE))
                         {
                             pageNumber = 2;
                             printDocument1.Print();
@@ -885,15 +885,15 @@ namespace SynoRio
                 else if (pageNumber == 2)
                     Configration.PrintA4SynoRioReceipt(g, recToPrint, customerToPrint, deviceToPrint);
             }
-            else if (Utils.receiptType.Equals(5))
+            else if (Utils.receiptType.Equals(ReceiptType.A7_A6_INSTERED_TYPE))
             {
                 Configration.PrintA7Invoce(g, recToPrint, customerToPrint, deviceToPrint);
             }
-            else if (Utils.receiptType.Equals(6))
+            else if (Utils.receiptType.Equals(ReceiptType.A4_INSTERED_D_TYPE))
             {
                 Configration.PrintWithoutHeader(g, recToPrint, customerToPrint, deviceToPrint);
             }
-            else if (Utils.receiptType.Equals(7))
+            else if (Utils.receiptType.Equals(ReceiptType.A4_INSTERED_DEL_TYPE))
             {
                 if (pageNumber == 1)
                     Configration.PrintA4ReceiptWithoutHeader(g, recToPrint, customerToPrint, deviceToPrint);

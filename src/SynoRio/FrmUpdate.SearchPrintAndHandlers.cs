@@ -627,17 +627,17 @@ namespace SynoRio
 
                 }
             }
-            else if (MobileCenters.Utils.receiptType.Equals(5))
+            else if (MobileCenters.Utils.receiptType.Equals(ReceiptType.A7_A6_INSTERED_TYPE))
             {
                 MobileCenters.Configration.PrintA7Invoce(g, recToPrint, customerToPrint, deviceToPrint);
 
             }
-            else if (MobileCenters.Utils.receiptType.Equals(6))
+            else if (MobileCenters.Utils.receiptType.Equals(ReceiptType.A4_INSTERED_D_TYPE))
             {
                 MobileCenters.Configration.PrintWithoutHeader(g, recToPrint, customerToPrint, deviceToPrint);
 
             }
-            else if (MobileCenters.Utils.receiptType.Equals(7))
+            else if (MobileCenters.Utils.receiptType.Equals(ReceiptType.A4_INSTERED_DEL_TYPE))
             {
                 if (pageNumber == 1)
                 {
@@ -649,7 +649,7 @@ namespace SynoRio
 
                 }
             }
-            else if (MobileCenters.Utils.receiptType.Equals(8))
+            else if (MobileCenters.Utils.receiptType.Equals(ReceiptType.A4_INSTERED_PORTRAIT_TYPE))
             {
                 MobileCenters.Configration.PrintForm1OnInvoice(g, recToPrint, customerToPrint, deviceToPrint);
             }
@@ -745,7 +745,7 @@ namespace SynoRio
 
                     // PrintPage reads pageNumber, so it must be set before each Print call.
                     pageNumber = 1;
-                    if (MobileCenters.Utils.receiptType.Equals(8))
+                    if (MobileCenters.Utils.receiptType.Equals(ReceiptType.A4_INSTERED_PORTRAIT_TYPE))
                     {
                         // Layout 8 prints in portrait.
                         printDocument1.DefaultPageSettings.Landscape = false;
@@ -757,7 +757,7 @@ namespace SynoRio
                         pageNumber = 2;
                         printDocument1.Print();
                     }
-                    else if (MobileCenters.Utils.receiptType .Equals(7))
+                    else if (MobileCenters.Utils.receiptType .Equals(ReceiptType.A4_INSTERED_DEL_TYPE))
                     {
                         pageNumber = 2;
                         printDocument1.Print();

@@ -421,17 +421,17 @@ namespace SynoRio
 					return;
 				}
 			}
-			else if (Utils.receiptType.Equals(5))
+			else if (Utils.receiptType.Equals(ReceiptType.A7_A6_INSTERED_TYPE))
 			{
 				Configration.PrintA7Invoce(graphics, recToPrint, customerToPrint, deviceToPrint);
 				return;
 			}
-			else if (Utils.receiptType.Equals(6))
+			else if (Utils.receiptType.Equals(ReceiptType.A4_INSTERED_D_TYPE))
 			{
 				Configration.PrintWithoutHeader(graphics, recToPrint, customerToPrint, deviceToPrint);
 				return;
 			}
-			else if (Utils.receiptType.Equals(7))
+			else if (Utils.receiptType.Equals(ReceiptType.A4_INSTERED_DEL_TYPE))
 			{
 				if (this.pageNumber == 1)
 				{
@@ -508,7 +508,7 @@ namespace SynoRio
 						this.pageNumber = 2;
 						this.printDocument1.Print();
 					}
-					else if (Utils.receiptType.Equals(7))
+					else if (Utils.receiptType.Equals(ReceiptType.A4_INSTERED_DEL_TYPE))
 					{
 						this.pageNumber = 2;
 						this.printDocument1.Print();
