@@ -94,7 +94,7 @@ namespace SynoRio
         /// </summary>
         private void BTN_Save_Click(object sender, EventArgs e)
         {
-            if ((TB_Status_Desc.Text.ToString().Trim().Length > 0) || (TB_StatusName.Text.ToString().Trim().Length > 0))
+            if ((TB_Status_Desc.Text.Trim().Length > 0) || (TB_StatusName.Text.Trim().Length > 0))
             {
                 // The validator stays disabled outside a status save, so leaving an empty required
                 // box elsewhere raises no error. It is disabled again once the save completes.
@@ -122,7 +122,7 @@ namespace SynoRio
             }
             // Accessories have no validator. A name that is only whitespace skips this part
             // silently.
-            if(TB_Part_Name.Text.ToString().Trim().Length>0)
+            if(TB_Part_Name.Text.Trim().Length>0)
             {
                 currentAccessory.AccessoryName = TB_Part_Name.Text;
                 if(currentAccessoryStatus== formStatus.saveNew)

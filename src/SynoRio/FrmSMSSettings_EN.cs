@@ -295,7 +295,7 @@ namespace SynoRio
 
                     StreamReader sr = new StreamReader(resp.GetResponseStream());
 
-                    string sResult = sr.ReadToEnd().ToString();
+                    string sResult = sr.ReadToEnd();
 
                     sr.Close();
                     resp.Close();

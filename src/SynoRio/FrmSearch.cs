@@ -135,7 +135,7 @@ namespace SynoRio
             clearBoxes(this, clearInid);
 
             foreach (var itemChecked in CKLB_Device_Accessories.CheckedIndices.Cast<int>().ToList())
-                CKLB_Device_Accessories.SetItemChecked((int)itemChecked, false);
+                CKLB_Device_Accessories.SetItemChecked(itemChecked, false);
 
             PIC_Customer.Image = SynoRio.Properties.Resources.pho;
             LB_Current_Device_Complaints.ClearSelected();

@@ -586,10 +586,10 @@ namespace SynoRio
         if (this.avoidGuranteeReason != null)
           SynoRio.BusinessObjectsLayer.InventoryItem.removeGuranteeDate(receipt.Imei, avoidGuranteeReason);
 
-        if ((MobileCenters.BOL.Technician)DDL_Tester_Name.SelectedItem != null)
+        if (DDL_Tester_Name.SelectedItem != null)
           receipt.TesterID = (int)((MobileCenters.BOL.Technician)DDL_Tester_Name.SelectedItem).Tid;
 
-        if ((MobileCenters.BOL.Technician)DDL_Tech_Name.SelectedItem != null)
+        if (DDL_Tech_Name.SelectedItem != null)
           receipt.TechID = (int)((MobileCenters.BOL.Technician)DDL_Tech_Name.SelectedItem).Tid;
 
         receipt.Discount = float.Parse(TB_Discount.Text);

@@ -585,12 +585,12 @@ namespace SynoRio
                 // With no status selected the stored status is kept. The save button's check lets
                 // a save through with no status, as long as the dates are valid.
                 rec.RepairState = DDL_Device_Status.SelectedItem != null ? ((MobileCenters.BOL.Case)DDL_Device_Status.SelectedItem).CaseID : storedReceipt.RepairState;
-                if ((MobileCenters.BOL.Technician)DDL_Tester_Name.SelectedItem != null)
+                if (DDL_Tester_Name.SelectedItem != null)
                 {
                     rec.TesterID = (int)((MobileCenters.BOL.Technician)DDL_Tester_Name.SelectedItem).Tid;
 
                 }
-                if ((MobileCenters.BOL.Technician)DDL_Tech_Name.SelectedItem != null)
+                if (DDL_Tech_Name.SelectedItem != null)
                 {
                     rec.TechID = (int)((MobileCenters.BOL.Technician)DDL_Tech_Name.SelectedItem).Tid;
 
