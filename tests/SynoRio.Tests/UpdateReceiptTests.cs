@@ -72,7 +72,7 @@ namespace SynoRio.Tests
         public static Bitmap PrintPage(Form f)
         {
             var doc = (PrintDocument)f.GetType().GetField("printDocument1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-            var page = Utils.receiptType == 8 ? new Bitmap(595, 842) : new Bitmap(850, 1100);
+            var page = Utils.receiptType == ReceiptType.A4_INSTERED_PORTRAIT_TYPE ? new Bitmap(595, 842) : new Bitmap(850, 1100);
             using (var g = Graphics.FromImage(page))
             {
                 g.Clear(Color.White);
