@@ -69,23 +69,23 @@ namespace MobileCenters.DAL
             OleDbConnection myConnection = Configration.getConnection();
             string sQuerysselect = "Select *  from complaint";
             OleDbCommand myCommand = new OleDbCommand(sQuerysselect, myConnection);
-            OleDbDataReader dt = myCommand.ExecuteReader();
-            Complaint[] result = MapList(dt);
-            dt.Close();
+            OleDbDataReader reader = myCommand.ExecuteReader();
+            Complaint[] result = MapList(reader);
+            reader.Close();
             return result;
         }
 
-        private static Complaint[] MapList(OleDbDataReader dt)
+        private static Complaint[] MapList(OleDbDataReader reader)
         {
             List<Complaint> result = new List<Complaint>();
-            while (dt.Read())
+            while (reader.Read())
             {
                 Complaint res = new Complaint();
                 // long.Parse on the text form throws if ComplainID is null or empty.
-                res.ComplainID = long.Parse(dt["ComplainID"].ToString());
-                res.StatusName = dt["StatusName"].ToString();
-                res.StatusDesc = dt["StatusDesc"].ToString();
-                res.IsUnderInspectionFee = Utils.getBoolFromInt(dt["IsUnderInspectionFee"]);               
+                res.ComplainID = long.Parse(reader["ComplainID"].ToString());
+                res.StatusName = reader["StatusName"].ToString();
+                res.StatusDesc = reader["StatusDesc"].ToString();
+                res.IsUnderInspectionFee = Utils.getBoolFromInt(reader["IsUnderInspectionFee"]);               
                 result.Add(res);
             }
             return result.ToArray() ;
@@ -101,18 +101,18 @@ namespace MobileCenters.DAL
             string sQuerysselect = "Select *  from complaint where complainId=@id";
             OleDbCommand myCommand = new OleDbCommand(sQuerysselect, myConnection);
             myCommand.Parameters.AddWithValue("@id", ID);
-            OleDbDataReader dt = myCommand.ExecuteReader();
+            OleDbDataReader reader = myCommand.ExecuteReader();
             Complaint result = null;
-            if (dt.HasRows)
+            if (reader.HasRows)
             {
-               dt.Read();
+               reader.Read();
                  result = new Complaint();
                 result.ComplainID = ID;
-                result.StatusName = dt["statusName"].ToString();
-                result.StatusDesc = dt["statusDesc"].ToString();
-                result.IsUnderInspectionFee = Utils.getBoolFromInt(dt["IsUnderInspectionFee"]);               
+                result.StatusName = reader["statusName"].ToString();
+                result.StatusDesc = reader["statusDesc"].ToString();
+                result.IsUnderInspectionFee = Utils.getBoolFromInt(reader["IsUnderInspectionFee"]);               
             }
-            dt.Close();
+            reader.Close();
             return result;
         }
 

@@ -231,43 +231,43 @@ namespace MobileCenters.DAL
         /// Joined rows carry ID and ModelID from more than one table, so those two are read with
         /// the table name as prefix.
         /// </summary>
-        private static InventoryItem[] MapDetailsList(OleDbDataReader dt)
+        private static InventoryItem[] MapDetailsList(OleDbDataReader reader)
         {
             List<InventoryItem> items = new List<InventoryItem>();
-            while (dt.Read())
+            while (reader.Read())
             {
                 InventoryItem item = new InventoryItem();
-                item.ItemID = long.Parse(dt["Inventory.ID"].ToString());
-                item.ModelID = long.Parse(dt["Inventory.ModelID"].ToString());
-                item.EntryNotes = dt["EntryNote"].ToString();
-                item.Imei = dt["IMEI"].ToString();
-                item.GuranteeDate = dt["GuranteeGranted"].ToString();
-                item.EntryDate = dt["EntryDate"].ToString();
+                item.ItemID = long.Parse(reader["Inventory.ID"].ToString());
+                item.ModelID = long.Parse(reader["Inventory.ModelID"].ToString());
+                item.EntryNotes = reader["EntryNote"].ToString();
+                item.Imei = reader["IMEI"].ToString();
+                item.GuranteeDate = reader["GuranteeGranted"].ToString();
+                item.EntryDate = reader["EntryDate"].ToString();
                 // A database null comes back as DBNull, not null, so these checks never pick the
                 // empty string; DBNull turns into an empty string through ToString.
-                item.ExpiryDate = dt["ExpiryDate"] != null ? dt["ExpiryDate"].ToString() :"";
-                item.DeviceName = dt["ModelName"].ToString();
-                item.ManufactureName = dt["ManufactureName"].ToString();
-                item.notes = dt["notes"].ToString();
-                item.EntryNotes = dt["EntryNote"] != null ? dt["EntryNote"].ToString() : "";
+                item.ExpiryDate = reader["ExpiryDate"] != null ? reader["ExpiryDate"].ToString() :"";
+                item.DeviceName = reader["ModelName"].ToString();
+                item.ManufactureName = reader["ManufactureName"].ToString();
+                item.notes = reader["notes"].ToString();
+                item.EntryNotes = reader["EntryNote"] != null ? reader["EntryNote"].ToString() : "";
                 items.Add(item);
             }
             return items.ToArray();
         }
 
-        private static InventoryItem[] MapList(OleDbDataReader dt)
+        private static InventoryItem[] MapList(OleDbDataReader reader)
         {
             List<InventoryItem> items = new List<InventoryItem>();
-            while (dt.Read())
+            while (reader.Read())
             {
                 InventoryItem item = new InventoryItem();
-                item.ItemID = long.Parse(dt["ID"].ToString());
-                item.ModelID = long.Parse(dt["ModelID"].ToString());
-                item.EntryNotes = dt["EntryNote"] != null ? dt["EntryNote"].ToString() : "";
-                item.Imei = dt["IMEI"].ToString();
-                item.GuranteeDate = dt["GuranteeGranted"].ToString();
-                item.EntryDate = dt["EntryDate"].ToString();
-                item.notes = dt["notes"] != null ? dt["notes"].ToString() : "";
+                item.ItemID = long.Parse(reader["ID"].ToString());
+                item.ModelID = long.Parse(reader["ModelID"].ToString());
+                item.EntryNotes = reader["EntryNote"] != null ? reader["EntryNote"].ToString() : "";
+                item.Imei = reader["IMEI"].ToString();
+                item.GuranteeDate = reader["GuranteeGranted"].ToString();
+                item.EntryDate = reader["EntryDate"].ToString();
+                item.notes = reader["notes"] != null ? reader["notes"].ToString() : "";
                 items.Add(item);
             }
             return items.ToArray();

@@ -93,15 +93,15 @@ namespace MobileCenters.DAL
             return devices;
         }
 
-        private static Model[] MapList(OleDbDataReader dt)
+        private static Model[] MapList(OleDbDataReader reader)
         {
             List<Model> devices = new List<Model>();
-            while (dt.Read())
+            while (reader.Read())
             {
                 // The Model constructor takes the manufacturer ID and the name; the model ID is
                 // set afterwards.
-                Model device = new Model(long.Parse(dt["ManufactureID"].ToString()), dt["ModelName"].ToString());
-                device.ModelID = long.Parse(dt["ModelID"].ToString());                
+                Model device = new Model(long.Parse(reader["ManufactureID"].ToString()), reader["ModelName"].ToString());
+                device.ModelID = long.Parse(reader["ModelID"].ToString());                
                 devices.Add(device);
             }
             return devices.ToArray();
