@@ -33,14 +33,13 @@ namespace MobileCenters
             CultureInfo ci = new CultureInfo("en-US");
             string iFormat = "dd/MM/yyyy";
             string receiptDate;
-            // With printHijri on, the date printed is today's Hijri date from HDateNow, not the
-            // stored received date. A receipt reprinted later shows the reprint day.
+            // With printHijri on, the stored received date is printed as a Hijri date.
             if (!Utils.printHijri)
                 receiptDate = receiptObj.ReceivedDate;
             else
             {
                 Dates dates = new Dates();
-                receiptDate = dates.HDateNow(iFormat);
+                receiptDate = dates.GregToHijri(receiptObj.ReceivedDate, iFormat);
             }
             string imei = receiptObj.Imei;
             string complaints = string.Empty;
@@ -299,7 +298,7 @@ namespace MobileCenters
             else
             {
                 Dates dates = new Dates();
-                receiptDate = dates.HDateNow(iFormat);
+                receiptDate = dates.GregToHijri(receiptObj.ReceivedDate, iFormat);
             }
             string imei = receiptObj.Imei;
             string complaints = string.Empty;
@@ -509,7 +508,7 @@ namespace MobileCenters
             else
             {
                 Dates dates = new Dates();
-                receiptDate = dates.HDateNow(iFormat);
+                receiptDate = dates.GregToHijri(receiptObj.ReceivedDate, iFormat);
             }
             string imei = receiptObj.Imei;
             string complaints = string.Empty;

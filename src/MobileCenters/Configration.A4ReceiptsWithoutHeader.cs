@@ -42,14 +42,13 @@ namespace MobileCenters
             CultureInfo arOjbect = new CultureInfo("en-US");
             string format = "dd/MM/yyyy";
             string recieveddate;
-            // With Hijri on, the date shown is today's Hijri date from the helper, not the
-            // receipt's stored received date.
+            // With Hijri on, the receipt's stored received date is shown as a Hijri date.
             if (!Utils.printHijri)
                 recieveddate = receiptObj.ReceivedDate;
             else
             {
                 Torravia.Dates d = new Torravia.Dates();
-                recieveddate = d.HDateNow(format);
+                recieveddate = d.GregToHijri(receiptObj.ReceivedDate, format);
             }
             string imei = receiptObj.Imei;
             string complaints = string.Empty;
@@ -243,7 +242,7 @@ namespace MobileCenters
             else
             {
                 Torravia.Dates d = new Torravia.Dates();
-                recieveddate = d.HDateNow(format);
+                recieveddate = d.GregToHijri(receiptObj.ReceivedDate, format);
             }
             string imei = receiptObj.Imei;
             string complaints = string.Empty;
@@ -438,7 +437,7 @@ namespace MobileCenters
             else
             {
                 Torravia.Dates d = new Torravia.Dates();
-                recieveddate = d.HDateNow(format);
+                recieveddate = d.GregToHijri(receiptObj.ReceivedDate, format);
             }
             string imei = receiptObj.Imei;
             string complaints = string.Empty;
@@ -660,7 +659,7 @@ namespace MobileCenters
             else
             {
                 Torravia.Dates d = new Torravia.Dates();
-                recieveddate = d.HDateNow(format);
+                recieveddate = d.GregToHijri(receiptObj.ReceivedDate, format);
             }
             string imei = receiptObj.Imei;
             string complaints = string.Empty;

@@ -48,8 +48,8 @@ namespace MobileCenters
             CultureInfo hjInfo = new CultureInfo("en-US");
             String format = "dd/MM/yyyy";
             String printReceiptDate;
-            // When the Hijri option is on, the printed date is today's Hijri date, not the date
-            // the receipt was taken in; the stored time of receipt is still appended after it.
+            // When the Hijri option is on, the date the receipt was taken in is printed as a Hijri
+            // date; the stored time of receipt is appended after it.
             if (!Utils.printHijri)
             {
                 printReceiptDate = receiptObj.ReceivedDate;
@@ -58,7 +58,7 @@ namespace MobileCenters
             else
             {
                 Torravia.Dates d = new Torravia.Dates();
-                printReceiptDate = d.HDateNow(format);
+                printReceiptDate = d.GregToHijri(receiptObj.ReceivedDate, format);
             }
 
             String printPhonrIMIE =
@@ -432,8 +432,8 @@ namespace MobileCenters
             CultureInfo hjInfo = new CultureInfo("en-US");
             String format = "dd/MM/yyyy";
             String printReceiptDate;
-            // As in the long receipt, the Hijri option prints today's Hijri date in place of the
-            // stored receipt date.
+            // As in the long receipt, the Hijri option prints the stored receipt date as a Hijri
+            // date.
             if (!Utils.printHijri)
             {
                 printReceiptDate = receiptObj.ReceivedDate;
@@ -442,7 +442,7 @@ namespace MobileCenters
             else
             {
                 Torravia.Dates d = new Torravia.Dates();
-                printReceiptDate = d.HDateNow(format);
+                printReceiptDate = d.GregToHijri(receiptObj.ReceivedDate, format);
             }
 
             String printPhonrIMIE =

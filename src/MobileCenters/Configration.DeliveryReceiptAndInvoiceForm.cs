@@ -149,7 +149,7 @@ namespace MobileCenters
             else
             {
                 Torravia.Dates objDates = new Torravia.Dates();
-                date = objDates.HDateNow(ourformat);
+                date = objDates.GregToHijri(receiptObj.ReceivedDate, ourformat);
 
             }
 
@@ -814,7 +814,7 @@ namespace MobileCenters
             else
             {
                 Torravia.Dates objDates = new Torravia.Dates();
-                date = objDates.HDateNow(ourformat);
+                date = objDates.GregToHijri(receiptObj.ReceivedDate, ourformat);
 
             }
             string receiptReceivedDate = date;

@@ -87,13 +87,12 @@ using Torravia;
             string format = "dd/MM/yyyy";
             string invoiceDate;
             // With the Hijri setting off, the stored ReceivedDate string is printed as is. With it
-            // on, today's date replaces the receipt date, so a reprint shows the date it was
-            // printed on.
+            // on, the same date is printed as a Hijri date.
             if (!Utils.printHijri)
                 invoiceDate = receiptObj.ReceivedDate;
             else {
                 Dates d = new Dates();
-                invoiceDate = d.HDateNow(format);
+                invoiceDate = d.GregToHijri(receiptObj.ReceivedDate, format);
 
             }
             string deviceSerial = receiptObj.Imei;

@@ -333,9 +333,7 @@ namespace MobileCenters
             System.Globalization.CultureInfo culInfo = new System.Globalization.CultureInfo("en-US");
             string timeFormat = "dd/MM/yyyy";
             string receiveDate;
-            // With Hijri printing on, the date shown is the current Hijri date from HDateNow, not
-            // the stored ReceivedDate. Reprinting an older receipt therefore shows the print-day
-            // date.
+            // With Hijri printing on, the stored ReceivedDate is shown as a Hijri date.
             if (!Utils.printHijri)
             {
                 receiveDate = receiptObj.ReceivedDate;
@@ -343,7 +341,7 @@ namespace MobileCenters
             else
             {
                 Dates d = new Torravia.Dates();
-                receiveDate = d.HDateNow(timeFormat);
+                receiveDate = d.GregToHijri(receiptObj.ReceivedDate, timeFormat);
             }
             string imei = receiptObj.Imei;
             string notes = string.Empty;
@@ -511,7 +509,7 @@ namespace MobileCenters
             else
             {
                 Dates d = new Torravia.Dates();
-                receiveDate = d.HDateNow(timeFormat);
+                receiveDate = d.GregToHijri(receiptObj.ReceivedDate, timeFormat);
             }
             string imei = receiptObj.Imei;
             string notes = string.Empty;

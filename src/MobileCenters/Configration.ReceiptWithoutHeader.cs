@@ -39,12 +39,11 @@ namespace MobileCenters
 
             var receivedDate = "";
 
-            // When Hijri printing is on, the date printed is today's Hijri date, not the stored
-            // ReceivedDate. A reprint on a later day therefore shows the reprint day.
+            // When Hijri printing is on, the stored ReceivedDate is printed as a Hijri date.
             if (Utils.printHijri)
             {
                 Dates dt = new Dates();
-                receivedDate = dt.HDateNow(DateFormatSlash);
+                receivedDate = dt.GregToHijri(receiptObj.ReceivedDate, DateFormatSlash);
             }
             else
             {
@@ -494,7 +493,7 @@ namespace MobileCenters
             if (Utils.printHijri)
             {
                 Dates dt = new Dates();
-                receivedDate = dt.HDateNow(DateFormatSlash);
+                receivedDate = dt.GregToHijri(receiptObj.ReceivedDate, DateFormatSlash);
             }
             else
             {

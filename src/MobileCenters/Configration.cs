@@ -157,14 +157,14 @@ namespace MobileCenters
             CultureInfo cla = new CultureInfo("en-US");
             string englishFormat = "dd/MM/yyyy";
             string invoiceDate;
-            // With printHijri set, the printed date comes from Dates.HDateNow in a dd/MM/yyyy
-            // pattern instead of the stored ReceivedDate.
+            // With printHijri set, the stored ReceivedDate is printed as a Hijri date in a
+            // dd/MM/yyyy pattern.
             if (!Utils.printHijri)
             { invoiceDate = receiptObj.ReceivedDate; }
             else
             {
                 Dates dates = new Dates();
-                invoiceDate = dates.HDateNow(englishFormat);
+                invoiceDate = dates.GregToHijri(receiptObj.ReceivedDate, englishFormat);
             }
 
             string ser = receiptObj.Imei;
@@ -443,7 +443,7 @@ namespace MobileCenters
             else
             {
                 Dates dates = new Dates();
-                invoiceDate = dates.HDateNow(englishFormat);
+                invoiceDate = dates.GregToHijri(receiptObj.ReceivedDate, englishFormat);
             }
 
             string ser = receiptObj.Imei;

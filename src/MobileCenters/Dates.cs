@@ -29,9 +29,9 @@ namespace Torravia
         /// <summary>
         /// The Hijri date of a Gregorian date given as DateWrapper writes or reads it.
         /// </summary>
-        public string GregToHijri(string date)
+        public string GregToHijri(string date, string format = DefaultFormat)
         {
-            return ToHijri(MobileCenters.DateWrapper.GetAccessDate(date), DefaultFormat);
+            return ToHijri(MobileCenters.DateWrapper.GetAccessDate(date), format);
         }
     }
 }

@@ -21,11 +21,11 @@ namespace SynoRio.Tests
         }
 
         /// <summary>A receipt as the new-receipt screen hands it to the printer.</summary>
-        static Receipt NewReceipt(long number)
+        static Receipt NewReceipt(long number, int daysAgo = 0)
         {
             var rec = new Receipt
             {
-                ReceiptID = number, Imei = "356938035643809", ReceivedDate = DateWrapper.GetCurrentDate(), ReceivedTime = "10:15",
+                ReceiptID = number, Imei = "356938035643809", ReceivedDate = DateWrapper.GetAddedDays(DateWrapper.GetCurrentDate(), -daysAgo), ReceivedTime = "10:15",
                 ExpectedDelivaryDate = DateWrapper.GetFormatedDate(DateWrapper.GetCurrentDate(), "14:30"),
                 ComplaintsNames = "Broken screen", AccessoriesNames = "Charger", Notes = "scratched",
                 RepairCost = 80, PartsCost = 120, TotalAfterDiscount = 200, PrePay = 50, Receiver = "admin",
@@ -46,13 +46,13 @@ namespace SynoRio.Tests
         }
 
         /// <summary>The page(s) of Utils.receiptType, drawn by the new-receipt screen's PrintPage handler on bitmaps.</summary>
-        static List<string> Pages(long number, string customer)
+        static List<string> Pages(long number, string customer, int daysAgo = 0)
         {
             var screen = new FRMNewReceipt();
             try
             {
                 var fields = BindingFlags.NonPublic | BindingFlags.Instance;
-                typeof(FRMNewReceipt).GetField("recToPrint", fields).SetValue(screen, NewReceipt(number));
+                typeof(FRMNewReceipt).GetField("recToPrint", fields).SetValue(screen, NewReceipt(number, daysAgo));
                 typeof(FRMNewReceipt).GetField("customerToPrint", fields).SetValue(screen, new Customer(3, customer, "0500000002"));
                 typeof(FRMNewReceipt).GetField("deviceToPrint", fields).SetValue(screen, new Device(1, "Samsung", "S10"));
                 var pages = new List<string>();
@@ -87,8 +87,13 @@ namespace SynoRio.Tests
                     Assert.NotEqual(page[i], otherNumber[i]);
                     Assert.NotEqual(page[i], otherCustomer[i]);
                 }
+
+                // With Hijri dates, a receipt taken in 40 days ago prints its own date, not today's.
+                TestDb.Run("AppDB.mdb", "update Settings set DateType=2");
+                Utils.LoadSettings();
+                Assert.NotEqual(Pages(9001, "Salem Ali"), Pages(9001, "Salem Ali", 40));
             }
-            finally { Configration.language = "ar"; Utils.receiptType = 1; }
+            finally { Configration.language = "ar"; Utils.receiptType = 1; Utils.printHijri = false; }
         }
 
         /// <summary>The search screen's page for a receipt stored in the database (type 7 gives the delivery slip).</summary>
