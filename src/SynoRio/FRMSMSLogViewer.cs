@@ -197,7 +197,7 @@ namespace SynoRio
         /// since the worker is started from it, so the grid and progress control can be touched
         /// there.
         /// </summary>
-        private BackgroundWorker initSMSWorker()
+        private BackgroundWorker initSMSWorker(string logsID)
         {
             BackgroundWorker backgroundWorker = new BackgroundWorker();
 
@@ -234,24 +234,22 @@ namespace SynoRio
                       try
                       {
                           // If DoWork threw, reading e.Result throws too, so the catch falls back
-                          // to id -1.
+                          // to the id the send was started with.
                           logID = e.Result.ToString().Split('#')[1];
                       }
                       catch
                       {
-                          logID = "-1";
+                          logID = logsID;
                       }
-                      // An id of -1 still goes through update, so a reply that cannot be parsed
-                      // updates log id -1.
                       msglog.LogID = long.Parse(logID);
 
 
                       if (e.Error != null)
                       {
                           //Log Error
-                          SMSSendComplated(msglog.LogID);
-
                           msglog.update("لايمكن الاتصال بخادم ملاذ التميز , أو أنه هناك مشكلة في الإنترنت");
+
+                          SMSSendComplated(msglog.LogID);
                           WriteSMSLog(e.Error.Message);
                       }
                       else
@@ -357,8 +355,8 @@ namespace SynoRio
                 {
 
 
-                    SMSSendComplated(msglog.LogID);
                     msglog.update("خطأ في الإتصال مع خادم موبايلي ،او انه لايوجد إتصال بالإنترنت");
+                    SMSSendComplated(msglog.LogID);
                     WriteSMSLog("Exception" + ex.Message.ToString() + Environment.NewLine);
 
                 }
@@ -375,7 +373,7 @@ namespace SynoRio
                 argue.Add(Msg);
                 argue.Add(Utils.SenderSMS);
                 argue.Add(logsID.ToString());
-                BackgroundWorker worker = initSMSWorker();
+                BackgroundWorker worker = initSMSWorker(logsID);
                 worker.RunWorkerAsync(argue);
             }
 
@@ -388,7 +386,7 @@ namespace SynoRio
                 argue.Add(Msg);
                 argue.Add(Utils.SenderSMS);
                 argue.Add(logsID.ToString());
-                BackgroundWorker worker = initSMSGateWaySMSWorker();
+                BackgroundWorker worker = initSMSGateWaySMSWorker(logsID);
                 worker.RunWorkerAsync(argue);
             }
 
@@ -413,7 +411,7 @@ namespace SynoRio
         /// <summary>
         /// Same flow as initSMSWorker, but it sends through the SMS gateway URL.
         /// </summary>
-        private BackgroundWorker initSMSGateWaySMSWorker()
+        private BackgroundWorker initSMSGateWaySMSWorker(string logsID)
         {
             BackgroundWorker backgroundWorker = new BackgroundWorker();
 
@@ -446,12 +444,13 @@ namespace SynoRio
                       string logID = "-1";
                       try
                       {
-                          // If DoWork threw, reading e.Result throws, and the id falls back to -1.
+                          // If DoWork threw, reading e.Result throws, and the id falls back to the
+                          // one the send was started with.
                           logID = e.Result.ToString().Split('#')[1];
                       }
                       catch
                       {
-                          logID = "-1";
+                          logID = logsID;
                       }
                       msglog.LogID = long.Parse(logID);
 
@@ -459,8 +458,8 @@ namespace SynoRio
                       if (e.Error != null)
                       {
                           //Log Error
-                          SMSSendComplated(msglog.LogID);
                           msglog.update("لايمكن الاتصال بخادم بوابةالرسائل, أو أنه هناك مشكلة في الإنترنت");
+                          SMSSendComplated(msglog.LogID);
                           WriteSMSLog(e.Error.Message);
                       }
                       else
@@ -524,8 +523,8 @@ namespace SynoRio
             {
                 //Log Error
 
-                SMSSendComplated(msglog.LogID);
                 msglog.update("خطأ في الإتصال مع خادم موبايلي ،او انه لايوجد إتصال بالإنترنت");
+                SMSSendComplated(msglog.LogID);
                 WriteSMSLog("Error While Sending Request :" + e.Error.ToString() + Environment.NewLine);
             }
             else

@@ -178,7 +178,7 @@ namespace SynoRio
 
 
 
-        private BackgroundWorker initSMSWorker()
+        private BackgroundWorker initSMSWorker(string logsID)
         {
             BackgroundWorker SendSMSHandle = new BackgroundWorker();
             SendSMSHandle.DoWork += new DoWorkEventHandler(delegate (object sender, DoWorkEventArgs args)
@@ -200,7 +200,7 @@ namespace SynoRio
             {
                 SynoRio.BusinessObjectsLayer.SMSLog lG = new BusinessObjectsLayer.SMSLog();
                 // If the result cannot be split, for instance because reading e.Result throws
-                // after the worker failed, s stays "-1" and the update is made against log ID -1.
+                // after the worker failed, the log ID the send was started with is used.
                 string s = "-1";
                 try
                 {
@@ -208,14 +208,14 @@ namespace SynoRio
                 }
                 catch
                 {
-                    s = "-1";
+                    s = logsID;
                 }
                 lG.LogID = long.Parse(s);
                 if (e.Error != null)
                 {
 
-                    SMSSendComplated(lG.LogID);
                     lG.update("Error Connecting To The Server");
+                    SMSSendComplated(lG.LogID);
                     WriteSMSLog(e.Error.Message.ToString());
                 }
                 else
@@ -295,8 +295,8 @@ namespace SynoRio
 
                 catch (Exception ex)
                 {
-                    SMSSendComplated(lG.LogID);
                     lG.update("Error Connecting To The Server");
+                    SMSSendComplated(lG.LogID);
                     WriteSMSLog("Exception" + ex.Message.ToString() + Environment.NewLine);
                 }
 
@@ -313,7 +313,7 @@ namespace SynoRio
                 Args.Add(Msg);
                 Args.Add(Utils.SenderSMS);
                 Args.Add(logsID.ToString());
-                BackgroundWorker w = initSMSWorker();
+                BackgroundWorker w = initSMSWorker(logsID);
                 w.RunWorkerAsync(Args);
             }
 
@@ -331,8 +331,8 @@ namespace SynoRio
             if (e.Error != null)
             {
 
-                SMSSendComplated(lG.LogID);
                 lG.update("Error Connecting To The Server");
+                SMSSendComplated(lG.LogID);
                 WriteSMSLog("Error While Sending Request :" + e.Error.ToString() + Environment.NewLine);
 
             }

@@ -193,7 +193,7 @@ namespace SynoRio.Tests
         [Theory]
         [InlineData("ar")]
         [InlineData("en")]
-        public void SmsEachProvidersSuccessAndRefusalReachTheLogStatus(string edition)
+        public void SmsEachProvidersSuccessRefusalAndUnreachableServerReachTheLogStatus(string edition)
         {
             string sent = edition == "ar" ? ArSent : EnSent;
             var refusals = new Dictionary<int, string>
@@ -224,6 +224,19 @@ namespace SynoRio.Tests
                         viewer.Close();
                     }
                 }
+
+                // Malath out of reach: the failure is written to the message's row before the grid reloads.
+                SetAppSetting("MalathSMSUrl", "http://127.0.0.1:1/httpSmsProvider.aspx");
+                UseProvider(2, "966");
+                TestDb.Run("AppDB.mdb", "DELETE FROM SMSLog");
+                Log("Ali", "0551234567", "جهازك جاهز", DateWrapper.GetCurrentDate(), Failed);
+                Form failing = OpenLog(edition);
+                var failingGrid = UI.Find<DataGridView>(failing, "DGV");
+                Dialogs.Confirm(() => UI.Raise(failingGrid, "OnCellClick", new DataGridViewCellEventArgs(6, 0)));
+                UI.WaitFor(() => failingGrid.Visible);
+                string unreachable = edition == "ar" ? "لايمكن الاتصال بخادم ملاذ التميز , أو أنه هناك مشكلة في الإنترنت" : "Error Connecting To The Server";
+                Assert.Equal(unreachable, TestDb.Scalar("SELECT SMSStatus FROM SMSLog"));
+                Assert.Equal(unreachable, failingGrid[5, 0].Value);
             }
             Assert.Equal(new[] { "Mobily", "Malath", "GateWay" }.Select(p => p + "\t966551234567\tSHOP\tجهازك جاهز"), Outbox());
         }
