@@ -74,7 +74,7 @@ namespace SynoRio.Tests
         }
 
         [Fact]
-        public void MarkingAVisitWarnsWhenNoVisitsAreLeftOnTheLastDayAndWhenExpired()
+        public void MarkingAVisitWarnsWhenNoVisitsAreLeftOnTheLastDayAndWhenExpiredAndUndoingGivesBackOnlyWhatItTook()
         {
             TestDb.Fresh();
             string today = DateWrapper.GetCurrentDate();
@@ -100,6 +100,10 @@ namespace SynoRio.Tests
                     // Delete answered with Cancel keeps the visit.
                     Assert.Single(ClickCell(grid, 1, ok: false));
                     Assert.Equal(1L, TestDb.Scalar("select count(*) from SubscriberVisits"));
+
+                    // Undoing the visit gives back only what marking it took.
+                    Assert.Empty(ClickCell(grid, 0));
+                    Assert.Equal((long)c.Item2, Remaining(id));
                 }
             }
         }

@@ -40,6 +40,10 @@ namespace SynoRio.FRMS_AR
 
         Customer currentCustomer = null;
 
+        // Visits marked done on this screen while nothing was deducted (expired, or no visits
+        // left), so undoing one of them gives nothing back.
+        System.Collections.Generic.List<long> visitsNotDeducted = new System.Collections.Generic.List<long>();
+
         private System.ComponentModel.IContainer components = null;
 
         public FrmSubscribersVisits_EN(String SubID)
@@ -135,14 +139,16 @@ namespace SynoRio.FRMS_AR
                 currentSelectedVisit.VisitStatus = bool.Parse(DGV_Sub_Visits[e.ColumnIndex, e.RowIndex].Value.ToString());
                 currentSelectedVisit.changeStatus();
 
-                // Marking a visit done consumes one visit (-1) and undoing returns one (+1). The
-                // count only goes down until the expiry date (that day included) and while at
-                // least one visit remains, e.g. 1 left becomes 0 and triggers the last-use warning.
+                // Marking a visit done consumes one visit (-1) and undoing returns the one it took
+                // (+1). The count only goes down until the expiry date (that day included) and
+                // while at least one visit remains, e.g. 1 left becomes 0 and triggers the
+                // last-use warning.
                 int remainder = -1;
                 if (!currentSelectedVisit.VisitStatus)
                 {
                     remainder = 1;
-                    currentCustomer.NumberOfRemainderVisiting = currentCustomer.NumberOfRemainderVisiting + remainder;
+                    if (!visitsNotDeducted.Remove(currentSelectedVisit.Vid))
+                        currentCustomer.NumberOfRemainderVisiting = currentCustomer.NumberOfRemainderVisiting + remainder;
                 }
                 else
                 {
@@ -162,6 +168,7 @@ namespace SynoRio.FRMS_AR
                         }
                         else
                         {
+                            visitsNotDeducted.Add(currentSelectedVisit.Vid);
                             ResultClass classes = new ResultClass();
                             new DLG_Confirm_EN("Warning", "there is not available visits for this subscription", classes, false)
                              .ShowDialog();
@@ -179,6 +186,7 @@ namespace SynoRio.FRMS_AR
                     }
                     else if (DateWrapper.GreatorThan(DateWrapper.GetCurrentDate(), currentCustomer.ExpiryDate))
                     {
+                        visitsNotDeducted.Add(currentSelectedVisit.Vid);
                         ResultClass classes = new ResultClass();
                         new DLG_Confirm_EN("Warning", "this is expired subscription", classes, false)
                            .ShowDialog();
