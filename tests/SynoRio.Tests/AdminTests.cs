@@ -135,6 +135,7 @@ namespace SynoRio.Tests
         public void RepairStateAddedRenamedAndDeletedLeavesItsReceiptsPending()
         {
             TestDb.Fresh();
+            TestDb.Run("AppDB.mdb", "insert into Device_State (CaseName, CaseDesc, CaseSMSStatus) values ('Ready', 'Ready to collect', 0)");
             var form = UI.Show(new FRMAccessoriesManagement_En());
             try
             {
@@ -146,16 +147,17 @@ namespace SynoRio.Tests
                 AdminScreens.ClickCell(form, 0, "Waiting", "DGV_REPAIR_STATUS");
                 Assert.Equal("Waiting for parts", UI.Find<TextBox>(form, "TB_Status_Desc").Text);
                 UI.Type(form, "TB_StatusName", "Parts ordered");
+                Dialogs.Confirm(() => AdminScreens.ClickCell(form, 1, "Ready", "DGV_REPAIR_STATUS"), false);   // a delete of another, cancelled
                 UI.Click(form, "BTN_Save");
                 // The receipt screens' state list: the built-in pending state, then the stored ones.
-                Assert.Equal(new[] { "Parts ordered" }, Case.getList().Skip(1).Select(c => c.CaseName));
+                Assert.Equal(new[] { "Ready", "Parts ordered" }, Case.getList().Skip(1).Select(c => c.CaseName));
 
                 TestDb.Run("AppDB.mdb", "insert into Invoices (IMEI, RepairState) values ('1', " + id + ")");
                 var shown = Dialogs.Confirm(() => AdminScreens.ClickCell(form, 1, "Parts ordered", "DGV_REPAIR_STATUS"));
                 Assert.Equal(new[] { "Deleting Status Will Delete All Its Data " }, shown);
-                Assert.Equal(0L, TestDb.Scalar("select count(*) from Device_State"));
+                Assert.Equal("Ready", TestDb.Scalar("select group_concat(CaseName) from Device_State"));
                 Assert.Equal(0, Convert.ToInt32(TestDb.Scalar("select RepairState from Invoices")));
-                Assert.Empty(UI.Find<DataGridView>(form, "DGV_REPAIR_STATUS").Rows);
+                Assert.Single(UI.Find<DataGridView>(form, "DGV_REPAIR_STATUS").Rows);
             }
             finally { form.Close(); }
         }
