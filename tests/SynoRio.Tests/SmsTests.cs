@@ -202,6 +202,21 @@ namespace SynoRio.Tests
                 { 2, "اسم المستخدم أو كلمة المرور غير صحيحة أو أن الحساب موقوف" },
                 { 3, "كلمة المرور غير صحيحة" },
             };
+            // The one logged message, resent from the log screen, ends with this status in its row and in the grid.
+            Action<string> resendEndsWith = status =>
+            {
+                TestDb.Run("AppDB.mdb", "DELETE FROM SMSLog");
+                Log("Ali", "0551234567", "جهازك جاهز", DateWrapper.GetCurrentDate(), Failed);
+                Form viewer = OpenLog(edition);
+                var grid = UI.Find<DataGridView>(viewer, "DGV");
+
+                Dialogs.Confirm(() => UI.Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(6, 0)));
+                UI.WaitFor(() => grid.Visible);
+
+                Assert.Equal(status, TestDb.Scalar("SELECT SMSStatus FROM SMSLog"));
+                Assert.Equal(status, grid[5, 0].Value);
+                viewer.Close();
+            };
             using (HttpStandIn.Start("--user", "shop", "--password", "pw"))
             {
                 SetAppSetting("MobilyPassword", "pw");
@@ -210,33 +225,14 @@ namespace SynoRio.Tests
                     foreach (string password in new[] { "pw", "wrong" })
                     {
                         UseProvider(provider, "966", password);
-                        TestDb.Run("AppDB.mdb", "DELETE FROM SMSLog");
-                        Log("Ali", "0551234567", "جهازك جاهز", DateWrapper.GetCurrentDate(), Failed);
-                        Form viewer = OpenLog(edition);
-                        var grid = UI.Find<DataGridView>(viewer, "DGV");
-
-                        Dialogs.Confirm(() => UI.Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(6, 0)));
-                        UI.WaitFor(() => grid.Visible);
-
-                        string status = password == "pw" ? sent : refusals[provider];
-                        Assert.Equal(status, TestDb.Scalar("SELECT SMSStatus FROM SMSLog"));
-                        Assert.Equal(status, grid[5, 0].Value);
-                        viewer.Close();
+                        resendEndsWith(password == "pw" ? sent : refusals[provider]);
                     }
                 }
 
                 // Malath out of reach: the failure is written to the message's row before the grid reloads.
                 SetAppSetting("MalathSMSUrl", "http://127.0.0.1:1/httpSmsProvider.aspx");
                 UseProvider(2, "966");
-                TestDb.Run("AppDB.mdb", "DELETE FROM SMSLog");
-                Log("Ali", "0551234567", "جهازك جاهز", DateWrapper.GetCurrentDate(), Failed);
-                Form failing = OpenLog(edition);
-                var failingGrid = UI.Find<DataGridView>(failing, "DGV");
-                Dialogs.Confirm(() => UI.Raise(failingGrid, "OnCellClick", new DataGridViewCellEventArgs(6, 0)));
-                UI.WaitFor(() => failingGrid.Visible);
-                string unreachable = edition == "ar" ? "لايمكن الاتصال بخادم ملاذ التميز , أو أنه هناك مشكلة في الإنترنت" : "Error Connecting To The Server";
-                Assert.Equal(unreachable, TestDb.Scalar("SELECT SMSStatus FROM SMSLog"));
-                Assert.Equal(unreachable, failingGrid[5, 0].Value);
+                resendEndsWith(edition == "ar" ? "لايمكن الاتصال بخادم ملاذ التميز , أو أنه هناك مشكلة في الإنترنت" : "Error Connecting To The Server");
             }
             Assert.Equal(new[] { "Mobily", "Malath", "GateWay" }.Select(p => p + "\t966551234567\tSHOP\tجهازك جاهز"), Outbox());
         }
